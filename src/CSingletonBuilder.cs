@@ -5,7 +5,6 @@ namespace ZENROTIX.Summary.Summary
 {
     #region ランチャー共通 using
     using ZENROTIX.Summary.Summary;
-    using ZENROTIX.Common.RemoteService514;
     #endregion
 
     /// <summary>
@@ -48,7 +47,7 @@ namespace ZENROTIX.Summary.Summary
             m_CReg = new CReg();
 
             // 言語毎情報を設定
-            m_CReg.Open("SOFTWARE\\Noritsukoki\\EZ Controller\\InstallInfo", false);
+            m_CReg.Open("SOFTWARE\\Zenrotixkoki\\EZ Controller\\InstallInfo", false);
 
             m_strMSGINIFile = (String)m_CReg.getValue("LanguagePath", 0);            
             // The language file sits under the registry LanguagePath, e.g. LanguagePath "D:\Lang"
@@ -73,7 +72,7 @@ namespace ZENROTIX.Summary.Summary
             try
             {
                 CReg cregSummary = new CReg();
-                cregSummary.Open("SOFTWARE\\Noritsukoki\\EZ Controller\\Common\\Summary\\InstallInfo", false);  //サマリー情報
+                cregSummary.Open("SOFTWARE\\Zenrotixkoki\\EZ Controller\\Common\\Summary\\InstallInfo", false);  //サマリー情報
                 String sSummary = (String)cregSummary.getValue("InstallPath", "");
                 // Each Remove cuts off the last "\segment", so two cuts go up two levels, e.g.
                 // "C:\A\B\C" becomes "C:\A". With no backslash, LastIndexOf gives -1, Remove

@@ -146,7 +146,7 @@ namespace ZENROTIX.Summary.Summary
             {
                 CReg cReg = new CReg();
                 // The language file is looked up under the install folder read from the registry.
-                cReg.Open( "SOFTWARE\\Talnovex\\EZ Controller\\InstallInfo", false );
+                cReg.Open( "SOFTWARE\\Zenrotixkoki\\EZ Controller\\InstallInfo", false );
 
                 //インストール先を取得する。
                 string folderPath_T = (String)cReg.getValue("LanguagePath", 0);
@@ -376,7 +376,7 @@ namespace ZENROTIX.Summary.Summary
             try
             {
                 CReg cReg = new CReg();
-                cReg.Open("SOFTWARE\\Talnovex\\EZ Controller\\Common\\Summary\\InstallInfo", false);
+                cReg.Open("SOFTWARE\\Zenrotixkoki\\EZ Controller\\Common\\Summary\\InstallInfo", false);
 
                 //インストール先を取得する。
                 path = (String)cReg.getValue("InstallPath", "");

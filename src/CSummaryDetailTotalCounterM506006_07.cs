@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using ZENROTIX.COMMON.Printer.manage;
-using ZENROTIX.COMMON.Printer;
 
 namespace ZENROTIX.Summary.Summary
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using ZENROTIX.Controller.OperationScreen;
-using ZENROTIX.Controller.DB;
 
 namespace ZENROTIX.Summary.Summary
 {

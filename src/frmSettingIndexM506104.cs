@@ -1,8 +1,6 @@
 using ZENROTIX;
-using ZENROTIX.Common;
 using ZENROTIX.Controller;
 using ZENROTIX.Controller.Common.XMLACC;
-using ZENROTIX.D316;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,7 +1,3 @@
-using ZENROTIX.COMMON.Printer;
-using ZENROTIX.COMMON.Printer.Log;
-using ZENROTIX.COMMON.Printer.common;
-using ZENROTIX.COMMON.Printer.manage;
 
 namespace ZENROTIX.Summary.Summary
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using nkcLogCommonCs;
 
 namespace ZENROTIX.Summary.Summary
 {
@@ -438,7 +437,7 @@ namespace ZENROTIX.Summary.Summary
 			int ret = 0;
 			// The file is written as UTF-16 with tab separators, even though the name ends in
 			// .csv.
-			ret = clsExport.writeCSV( fileName , true , "utf-16" , "\t" );
+			ret = (int)clsExport.writeCSV( fileName , true , "utf-16" , "\t" );
 			ShowExportMessage(ret);
 		}
 

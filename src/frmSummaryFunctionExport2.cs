@@ -1,8 +1,6 @@
 using System.Drawing;
 using System;
 using System.Windows.Forms;
-using ZENROTIX.CommonApp;
-using nkcLogCommonCs;
 
 namespace ZENROTIX.Summary.Summary
 {

@@ -1,7 +1,6 @@
 namespace ZENROTIX.Summary.Summary
 {
     using ZENROTIX.Controller.OperationScreen;
-    using ZENROTIX.ControllerCore.Message.FileIo;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
