@@ -63,19 +63,12 @@ namespace ZENROTIX.Summary.Summary
         //--------------------------------------------------
         public void ChangeFont(Control top, string strFont)
         {
-            // Every nested control gets a new font built from this form's font, with face name,
-            // height 16 and weight 400 overriding it.
+            // Every nested control gets the face name strFont, height 16 pixels, regular weight.
             Control[] controls = GetAllControls(top);
 
             foreach (Control nextControl in controls)
             {
-                LOGFONT lf = new LOGFONT();
-                this.Font.ToLogFont(lf);
-                lf.lfFaceName = strFont;
-                lf.lfHeight = 16;
-                lf.lfWeight = 400;
-                
-                nextControl.Font = System.Drawing.Font.FromLogFont(lf);
+                nextControl.Font = new System.Drawing.Font(strFont, 16, FontStyle.Regular, GraphicsUnit.Pixel);
             }
 
         }
@@ -255,6 +248,7 @@ namespace ZENROTIX.Summary.Summary
             OK,
             CANCEL,
             RETRUN,
+            BTN0,
             BTN1,
             BTN2,
             BTN3,
