@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ZENROTIX.Summary.Summary;
@@ -7,28 +10,73 @@ namespace Summary.Tests
 {
     /// <summary>
     /// Runs the summary program in this process with this process's arguments (/F=, /M=, ...),
-    /// as Program.Main starts it, and presses the first screen's Return button once it shows.
+    /// as Program.Main starts it, and plays the steps in SUMMARY_STEPS (separated by ';') on
+    /// its screens: "name" clicks the visible control of that name, "?name" appends
+    /// "name=text" (of a shown screen) to the file SUMMARY_RECORD (a list view gives its rows' cells joined by '|',
+    /// rows by '/'; a control hidden on a shown parent gives "(hidden)"), "#name=value" sets a numeric field's value.
     /// </summary>
     public static class Launcher
     {
         public static void Main(string[] args)
         {
+            Queue<string> steps = new Queue<string>((Environment.GetEnvironmentVariable("SUMMARY_STEPS") ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries));
             Timer timer = new Timer();
             timer.Interval = 300;
             timer.Tick += delegate
             {
-                foreach (Form form in Application.OpenForms)
+                if (steps.Count == 0)
                 {
-                    if (form is frmBase && form.Visible)
+                    return;
+                }
+                string step = steps.Peek();
+                string name = step.TrimStart('?', '#').Split('=')[0];
+                Control control = Application.OpenForms.Cast<Form>().Reverse()
+                    .SelectMany(form => form.Controls.Find(name, true))
+                    .FirstOrDefault(found => found.FindForm().Visible && (step.StartsWith("?") || (found.Visible && found.Enabled)));
+                if (control == null)
+                {
+                    return;
+                }
+                steps.Dequeue();
+                if (step.StartsWith("?"))
+                {
+                    File.AppendAllText(Environment.GetEnvironmentVariable("SUMMARY_RECORD"), name + "=" + TextOf(control) + "\n");
+                }
+                else if (step.StartsWith("#"))
+                {
+                    ((NumericUpDown)control).Value = decimal.Parse(step.Split('=')[1], System.Globalization.CultureInfo.InvariantCulture);
+                }
+                else
+                {
+                    control.BeginInvoke((Action)(() =>
                     {
-                        timer.Stop();
-                        ((Button)form.Controls.Find("btnReturn", true)[0]).PerformClick();
-                        return;
-                    }
+                        if (control is RadioButton)
+                        {
+                            ((RadioButton)control).Checked = true;
+                        }
+                        else
+                        {
+                            ((IButtonControl)control).PerformClick();
+                        }
+                    }));
                 }
             };
             timer.Start();
             typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+        }
+
+        private static string TextOf(Control control)
+        {
+            if (!control.Visible && control.Parent.Visible)
+            {
+                return "(hidden)";
+            }
+            ListView list = control as ListView;
+            if (list == null)
+            {
+                return control.Text;
+            }
+            return string.Join("/", list.Items.Cast<ListViewItem>().Select(item => string.Join("|", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(sub => sub.Text))));
         }
     }
 }

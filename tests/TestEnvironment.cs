@@ -49,22 +49,42 @@ namespace Summary.Tests
             return path;
         }
 
-        /// <summary>Runs exe (Summary.exe, or the launcher) under Mono; returns its exit code.</summary>
-        public static int Run(string exe, string arguments)
+        /// <summary>
+        /// Runs exe (Summary.exe, or the launcher with its steps) under Mono; returns its exit
+        /// code.
+        /// </summary>
+        public int Run(string exe, string arguments, string steps = "")
         {
             ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(TestsBin, exe) + "\" " + arguments);
             info.UseShellExecute = false;
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            info.EnvironmentVariables["SUMMARY_STEPS"] = steps;
+            info.EnvironmentVariables["SUMMARY_RECORD"] = File_("record.txt");
             using (Process process = Process.Start(info))
             {
-                Assert.True(process.WaitForExit(60000), exe + " did not end");
+                if (!process.WaitForExit(60000))
+                {
+                    process.Kill();
+                    Assert.Fail(exe + " did not end");
+                }
                 return process.ExitCode;
             }
         }
 
-        public string Log()
+        public string Read(string name)
         {
-            return File.ReadAllText(File_("Log/Summary.log"));
+            return File.ReadAllText(File_(name));
+        }
+
+        /// <summary>The control texts the launcher recorded, by name.</summary>
+        public System.Collections.Generic.Dictionary<string, string> Recorded()
+        {
+            System.Collections.Generic.Dictionary<string, string> recorded = new System.Collections.Generic.Dictionary<string, string>();
+            foreach (string line in File.ReadAllLines(File_("record.txt")))
+            {
+                recorded[line.Substring(0, line.IndexOf('='))] = line.Substring(line.IndexOf('=') + 1);
+            }
+            return recorded;
         }
     }
 }

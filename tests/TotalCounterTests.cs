@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using Xunit;
+
+namespace Summary.Tests
+{
+    public class TotalCounterTests
+    {
+        [Fact]
+        public void TotalCounter_ShowsFiguresOfTheTotalCountFiles()
+        {
+            TestEnvironment env = new TestEnvironment("counter");
+
+            Assert.Equal(0, env.Run("Summary.Tests.exe", "/F=" + env.StartFile(0),
+                "btnFunction;btnFnTotalCounter;?grpPaperTotal_txt0;?grpPaperTotal_txt1;?grpPaperTotal_txt3;?grpFilmDevelopmentNum_txt7;?listvTotalWriteType;btnReturn;"
+                + "btnFunction;btnFnTotalCounter2;?grpPaperTotal_txt3;?btnFunction;btnReturn;btnReturn"));
+
+            string[] shown = File.ReadAllLines(env.File_("record.txt"));
+            Assert.Equal(new[] {
+                "grpPaperTotal_txt0=1783", "grpPaperTotal_txt1=1520", "grpPaperTotal_txt3=3443", "grpFilmDevelopmentNum_txt7=180",
+                "listvTotalWriteType=CD-R|/Written|80/Disposed|20/DVD-R|/Written|40/Disposed|0",
+                "grpPaperTotal_txt3=1233", "btnFunction=(hidden)" }, shown);
+        }
+
+        [Fact]
+        public void Reset_ZeroesTheFiguresAndIsSavedAtExit()
+        {
+            TestEnvironment env = new TestEnvironment("reset");
+
+            Assert.Equal(0, env.Run("Summary.Tests.exe", "/F=" + env.StartFile(0),
+                "btnFunction;btnFnTotalCounter;btnFunction;btnReset;?grpPaperTotal_txt0;?listvTotalWriteType;btnReturn;btnReturn"));
+
+            Dictionary<string, string> shown = env.Recorded();
+            Assert.Equal("0", shown["grpPaperTotal_txt0"]);
+            Assert.Equal("CD-R|/Written|0/Disposed|0/DVD-R|/Written|0/Disposed|0", shown["listvTotalWriteType"]);
+            Assert.Contains("TOTALCOUNT_DELETE=1", env.Read("Operation/OPERATION.ini"));
+        }
+
+        [Fact]
+        public void Export_WritesTheFiguresShown()
+        {
+            TestEnvironment env = new TestEnvironment("export");
+
+            Assert.Equal(0, env.Run("Summary.Tests.exe", "/F=" + env.StartFile(0),
+                "btnFunction;btnFnTotalCounter;btnFunction;btnTotalDataExport;?grpPaperTotal_txt0;btnReturn;btnReturn"));
+
+            string[] lines = File.ReadAllLines(env.File_("Export/total_counter.csv"), Encoding.Unicode);
+            Assert.Equal("\"Paper Total\"", lines[0]);
+            Assert.Equal("\"\"\t\"Prints\"\t\"1783\"", lines[1]);
+            Assert.Contains("\"\"\t\"1 Glossy 89\"\t\"488\"\t\"492\"\t\"496\"", lines);
+        }
+    }
+}
