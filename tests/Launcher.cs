@@ -11,9 +11,11 @@ namespace Summary.Tests
     /// <summary>
     /// Runs the summary program in this process with this process's arguments (/F=, /M=, ...),
     /// as Program.Main starts it, and plays the steps in SUMMARY_STEPS (separated by ';') on
-    /// its screens: "name" clicks the visible control of that name, "?name" appends
-    /// "name=text" (of a shown screen) to the file SUMMARY_RECORD (a list view gives its rows' cells joined by '|',
-    /// rows by '/'; a control hidden on a shown parent gives "(hidden)"), "#name=value" sets a numeric field's value.
+    /// its shown screens: "name" clicks the visible control of that name; "?name" appends
+    /// "name=text" of the control or screen of that name to the file SUMMARY_RECORD (a list
+    /// view gives its rows' cells joined by '|', rows by '/'; a radio button "checked" or
+    /// "unchecked"; a control hidden on a shown parent "(hidden)"); "#name=value" sets a
+    /// numeric field's value, or a list's or combo box's selected index.
     /// </summary>
     public static class Launcher
     {
@@ -31,7 +33,7 @@ namespace Summary.Tests
                 string step = steps.Peek();
                 string name = step.TrimStart('?', '#').Split('=')[0];
                 Control control = Application.OpenForms.Cast<Form>().Reverse()
-                    .SelectMany(form => form.Controls.Find(name, true))
+                    .SelectMany(form => form.Name == name ? new Control[] { form } : form.Controls.Find(name, true))
                     .FirstOrDefault(found => found.FindForm().Visible && (step.StartsWith("?") || (found.Visible && found.Enabled)));
                 if (control == null)
                 {
@@ -42,9 +44,13 @@ namespace Summary.Tests
                 {
                     File.AppendAllText(Environment.GetEnvironmentVariable("SUMMARY_RECORD"), name + "=" + TextOf(control) + "\n");
                 }
-                else if (step.StartsWith("#"))
+                else if (control is NumericUpDown)
                 {
                     ((NumericUpDown)control).Value = decimal.Parse(step.Split('=')[1], System.Globalization.CultureInfo.InvariantCulture);
+                }
+                else if (step.StartsWith("#"))
+                {
+                    ((ListControl)control).SelectedIndex = int.Parse(step.Split('=')[1]);
                 }
                 else
                 {
@@ -70,6 +76,10 @@ namespace Summary.Tests
             if (!control.Visible && control.Parent.Visible)
             {
                 return "(hidden)";
+            }
+            if (control is RadioButton)
+            {
+                return ((RadioButton)control).Checked ? "checked" : "unchecked";
             }
             ListView list = control as ListView;
             if (list == null)
