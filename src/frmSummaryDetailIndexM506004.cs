@@ -1,14 +1,15 @@
 using System;
-using System.Windows.Forms;
+using System.Collections.Generic;
 
 namespace ZENROTIX.Summary.Summary
 {
     /// <summary>
     /// インデックス集計詳細画面
     /// </summary>
-    public class frmSummaryDetailIndexM506004 : frmSummaryDetail
+    public class frmSummaryDetailIndexM506004 : frmSummaryDetailList
     {
-        private Button btnReturn;
+        private CSummaryDetailIndexM506004 m_CSummaryDetailIndex = new CSummaryDetailIndexM506004();
+        private List<CSettingIndexM506104.selectListInfo> m_selectList;
 
         /// <summary>
         /// コンストラクタ
@@ -16,41 +17,44 @@ namespace ZENROTIX.Summary.Summary
         public frmSummaryDetailIndexM506004()
         {
             InitializeComponent();
-            this.btnReturn.Text = CMSGINIFile.getMessage(20125);
+        }
+
+        private void frmSummaryDetailIndexM506004_Load(object sender, EventArgs e)
+        {
+            SetHeadings(CMSGINIFile.getMessage(2256), CMSGINIFile.getMessage(3238), CMSGINIFile.getMessage(2251));
+            m_CSummaryDetailIndex.setCSV(m_CTotalCSV.CIndexList_2, m_CTotalCSV.indexList_s3);
+            m_selectList = m_CSummaryDetailIndex.getIndexList();
+            List<string> names = new List<string>();
+            foreach (CSettingIndexM506104.selectListInfo info in m_selectList)
+            {
+                names.Add(info.Name);
+            }
+            ShowItems(m_CSummaryDetailIndex.strMSG.STR_SELECT_INDEX_3327, names);
         }
 
         /// <summary>
-        /// 戻るボタン
+        /// 選択されたインデックスの行を表示する
         /// </summary>
-        private void btnReturn_Click(object sender, EventArgs e)
+        protected override void ShowItem(int index)
         {
-            CloseEvent(keyBtnNumber.RETRUN);
+            m_CSummaryDetailIndex.MakeInfomation(m_selectList[index]);
+            foreach (CSummaryDetailIndexM506004.detailRow row in m_CSummaryDetailIndex.ROWS)
+            {
+                AddRow(row.label, row.price, row.number, row.sales);
+            }
         }
 
         #region Windows フォーム デザイナで生成されたコード
 
         private void InitializeComponent()
         {
-            this.btnReturn = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
-            // btnReturn
-            // 
-            this.btnReturn.Location = new System.Drawing.Point(850, 660);
-            this.btnReturn.Name = "btnReturn";
-            this.btnReturn.Size = new System.Drawing.Size(140, 50);
-            this.btnReturn.TabIndex = 0;
-            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // frmSummaryDetailIndexM506004
             // 
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(1012, 730);
-            this.Controls.Add(this.btnReturn);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmSummaryDetailIndexM506004";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "frmSummaryDetailIndexM506004";
+            this.Load += new System.EventHandler(this.frmSummaryDetailIndexM506004_Load);
             this.ResumeLayout(false);
         }
 

@@ -1,14 +1,14 @@
 using System;
-using System.Windows.Forms;
+using System.Collections.Generic;
 
 namespace ZENROTIX.Summary.Summary
 {
     /// <summary>
     /// 入力媒体加算料金詳細画面
     /// </summary>
-    public class frmSummaryDetailMediaAddM506002 : frmSummaryDetail
+    public class frmSummaryDetailMediaAddM506002 : frmSummaryDetailList
     {
-        private Button btnReturn;
+        private CSummaryDetailMediaAddM506002 m_CSummaryDetailMediaAdd = new CSummaryDetailMediaAddM506002();
 
         /// <summary>
         /// コンストラクタ
@@ -16,41 +16,64 @@ namespace ZENROTIX.Summary.Summary
         public frmSummaryDetailMediaAddM506002()
         {
             InitializeComponent();
-            this.btnReturn.Text = CMSGINIFile.getMessage(20125);
+        }
+
+        private void frmSummaryDetailMediaAddM506002_Load(object sender, EventArgs e)
+        {
+            CSummaryDetailMediaAddM506002.MSG msg = m_CSummaryDetailMediaAdd.getMsg;
+            SetHeadings(msg.lblUnitPrice, msg.lblNumOfShipments, msg.lblSales);
+
+            List<string> names = new List<string>();
+            m_CSummaryDetailMediaAdd.setBaseDataList(m_CTotalCSV.CInputMediaList_6, m_CTotalCSV.inputMediaList_s1);
+            if (m_CSummaryDetailMediaAdd.analysisInputMedia() == CSummaryDetailMediaAddM506002.error.OK)
+            {
+                foreach (CSummaryDetailMediaAddM506002.inputMediaData data in m_CSummaryDetailMediaAdd.getInputMediaData())
+                {
+                    names.Add(data.name);
+                }
+            }
+            ShowItems(msg.lblSelectInputMedia, names);
         }
 
         /// <summary>
-        /// 戻るボタン
+        /// 選択された入力媒体の単価・出荷数・売上を表示する
+        /// （フィルムは種類×処理×料金1/2、メディアは処理×料金1/2、その他は料金1/2の行）
         /// </summary>
-        private void btnReturn_Click(object sender, EventArgs e)
+        protected override void ShowItem(int index)
         {
-            CloseEvent(keyBtnNumber.RETRUN);
+            CSummaryDetailMediaAddM506002.MSG msg = m_CSummaryDetailMediaAdd.getMsg;
+            CSummaryDetailMediaAddM506002.inputMediaData data = m_CSummaryDetailMediaAdd.getInputMediaData()[index];
+            if (m_CSummaryDetailMediaAdd.makePriceData(data.type) != CSummaryDetailMediaAddM506002.error.OK)
+            {
+                return;
+            }
+            CSummaryDetailMediaAddM506002.priceData[] prices = m_CSummaryDetailMediaAdd.getPriceData();
+            for (int i = 0; i < prices.Length; i++)
+            {
+                string label = msg.lblCharge[i % 2];
+                if (data.viewType == CSummaryDetailMediaAddM506002.VIEW_TYPE_FILM && i / 2 < msg.lblFilmType.Count)
+                {
+                    label = msg.lblFilmType[i / 2] + " " + label;
+                }
+                else if (data.viewType == CSummaryDetailMediaAddM506002.VIEW_TYPE_MEDIA)
+                {
+                    label = msg.lblProcessType[i / 2 % 3] + " " + label;
+                }
+                AddRow(label, prices[i].price, prices[i].numOfShipments, prices[i].sales);
+            }
         }
 
         #region Windows フォーム デザイナで生成されたコード
 
         private void InitializeComponent()
         {
-            this.btnReturn = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
-            // btnReturn
-            // 
-            this.btnReturn.Location = new System.Drawing.Point(850, 660);
-            this.btnReturn.Name = "btnReturn";
-            this.btnReturn.Size = new System.Drawing.Size(140, 50);
-            this.btnReturn.TabIndex = 0;
-            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // frmSummaryDetailMediaAddM506002
             // 
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(1012, 730);
-            this.Controls.Add(this.btnReturn);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmSummaryDetailMediaAddM506002";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "frmSummaryDetailMediaAddM506002";
+            this.Load += new System.EventHandler(this.frmSummaryDetailMediaAddM506002_Load);
             this.ResumeLayout(false);
         }
 

@@ -1,14 +1,15 @@
 using System;
-using System.Windows.Forms;
+using System.Collections.Generic;
 
 namespace ZENROTIX.Summary.Summary
 {
     /// <summary>
     /// メディアコピー集計詳細画面
     /// </summary>
-    public class frmSummaryDetailMediaCopyM506005 : frmSummaryDetail
+    public class frmSummaryDetailMediaCopyM506005 : frmSummaryDetailList
     {
-        private Button btnReturn;
+        private CSummaryDetailMediaCopyM506005 m_CSummaryDetailMediaCopy = new CSummaryDetailMediaCopyM506005();
+        private List<CSummaryDetailMediaCopyM506005.selectListInfo> m_selectList;
 
         /// <summary>
         /// コンストラクタ
@@ -16,41 +17,42 @@ namespace ZENROTIX.Summary.Summary
         public frmSummaryDetailMediaCopyM506005()
         {
             InitializeComponent();
-            this.btnReturn.Text = CMSGINIFile.getMessage(20125);
+        }
+
+        private void frmSummaryDetailMediaCopyM506005_Load(object sender, EventArgs e)
+        {
+            SetHeadings(null, CMSGINIFile.getMessage(3252), CMSGINIFile.getMessage(2251));
+            m_CSummaryDetailMediaCopy.setCSV(m_CTotalCSV.CMediaCopyList_4, m_CTotalCSV.medeiaCopyList_s7);
+            m_selectList = m_CSummaryDetailMediaCopy.getMediaCopyList();
+            List<string> names = new List<string>();
+            foreach (CSummaryDetailMediaCopyM506005.selectListInfo info in m_selectList)
+            {
+                names.Add(info.strSelectListInfo);
+            }
+            ShowItems(CMSGINIFile.getMessage(10161), names);
         }
 
         /// <summary>
-        /// 戻るボタン
+        /// 選択された組の基本料金・メディア料金を表示する
         /// </summary>
-        private void btnReturn_Click(object sender, EventArgs e)
+        protected override void ShowItem(int index)
         {
-            CloseEvent(keyBtnNumber.RETRUN);
+            m_CSummaryDetailMediaCopy.MakeInfomation(m_selectList[index]);
+            AddRow(CMSGINIFile.getMessage(3370), null, m_CSummaryDetailMediaCopy.NUMBER[0].ToString(), m_CSummaryDetailMediaCopy.SALES[0].ToString());
+            AddRow(CMSGINIFile.getMessage(3371), null, m_CSummaryDetailMediaCopy.NUMBER[1].ToString(), m_CSummaryDetailMediaCopy.SALES[1].ToString());
         }
 
         #region Windows フォーム デザイナで生成されたコード
 
         private void InitializeComponent()
         {
-            this.btnReturn = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
-            // btnReturn
-            // 
-            this.btnReturn.Location = new System.Drawing.Point(850, 660);
-            this.btnReturn.Name = "btnReturn";
-            this.btnReturn.Size = new System.Drawing.Size(140, 50);
-            this.btnReturn.TabIndex = 0;
-            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // frmSummaryDetailMediaCopyM506005
             // 
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(1012, 730);
-            this.Controls.Add(this.btnReturn);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmSummaryDetailMediaCopyM506005";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "frmSummaryDetailMediaCopyM506005";
+            this.Load += new System.EventHandler(this.frmSummaryDetailMediaCopyM506005_Load);
             this.ResumeLayout(false);
         }
 

@@ -1,14 +1,15 @@
 using System;
-using System.Windows.Forms;
+using System.Collections.Generic;
 
 namespace ZENROTIX.Summary.Summary
 {
     /// <summary>
     /// JPEG保存詳細画面
     /// </summary>
-    public class frmSummaryDetailMediaSaveM506003 : frmSummaryDetail
+    public class frmSummaryDetailMediaSaveM506003 : frmSummaryDetailList
     {
-        private Button btnReturn;
+        private CSummaryDetailMediaSaveM506003 m_CSummaryDetailMediaSave = new CSummaryDetailMediaSaveM506003();
+        private List<CSummaryDetailMediaSaveM506003.selectListInfo> m_selectList;
 
         /// <summary>
         /// コンストラクタ
@@ -16,41 +17,68 @@ namespace ZENROTIX.Summary.Summary
         public frmSummaryDetailMediaSaveM506003()
         {
             InitializeComponent();
-            this.btnReturn.Text = CMSGINIFile.getMessage(20125);
+        }
+
+        private void frmSummaryDetailMediaSaveM506003_Load(object sender, EventArgs e)
+        {
+            CSummaryDetailMediaSaveM506003.MSG msg = m_CSummaryDetailMediaSave.strMSG;
+            SetHeadings(msg.STR_UNIT_PIRCE_2256, msg.STR_SHIPPING_3238, msg.STR_SALSE_2251);
+
+            m_CSummaryDetailMediaSave.setCSV(m_CTotalCSV.CMediaList_3, m_CTotalCSV.outMedeiaList_s5, m_CTotalCSV.outMedeiaPriceTypeList_s6);
+            m_selectList = m_CSummaryDetailMediaSave.getOutMedeiaList();
+            List<string> names = new List<string>();
+            foreach (CSummaryDetailMediaSaveM506003.selectListInfo info in m_selectList)
+            {
+                names.Add(info.strSelectListInfo);
+            }
+            ShowItems(msg.STR_SLECT_SERVICE_3337, names);
         }
 
         /// <summary>
-        /// 戻るボタン
+        /// 選択されたサービスの料金グループ（料金1・料金2）を表示する
         /// </summary>
-        private void btnReturn_Click(object sender, EventArgs e)
+        protected override void ShowItem(int index)
         {
-            CloseEvent(keyBtnNumber.RETRUN);
+            CSummaryDetailMediaSaveM506003 model = m_CSummaryDetailMediaSave;
+            CSummaryDetailMediaSaveM506003.MSG msg = model.strMSG;
+            model.MakeInfomation(m_selectList[index]);
+            if (model.IsDispType1())
+            {
+                AddGroup(msg.STR_BASE_PRICE_3370, model.basePrice);
+                AddGroup(msg.STR_MEDEIA_PRICE_3371, model.medeiaPrice);
+                AddGroup(msg.STR_IMAGE_PRICE_3372, model.imagePrice);
+            }
+            if (model.IsDispType2())
+            {
+                AddGroup(msg.STR_PC_6398, model.PCPrice);
+                AddGroup(msg.STR_VIDEO_CD_6400, model.VCDPrice);
+            }
+            if (model.IsDispType3())
+            {
+                AddGroup(msg.STR_PC_6398, model.PCPrice);
+                AddGroup(msg.STR_DVD_VIDEO_6399, model.DVDPrice);
+            }
+        }
+
+        private void AddGroup(string title, CSummaryDetailMediaSaveM506003.value[] prices)
+        {
+            CSummaryDetailMediaSaveM506003.MSG msg = m_CSummaryDetailMediaSave.strMSG;
+            AddRow(title);
+            AddRow("    " + msg.STR_PRICE1_2253, prices[0].unitCost.ToString(), prices[0].number.ToString(), prices[0].sales.ToString());
+            AddRow("    " + msg.STR_PRICE2_2254, prices[1].unitCost.ToString(), prices[1].number.ToString(), prices[1].sales.ToString());
         }
 
         #region Windows フォーム デザイナで生成されたコード
 
         private void InitializeComponent()
         {
-            this.btnReturn = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
-            // btnReturn
-            // 
-            this.btnReturn.Location = new System.Drawing.Point(850, 660);
-            this.btnReturn.Name = "btnReturn";
-            this.btnReturn.Size = new System.Drawing.Size(140, 50);
-            this.btnReturn.TabIndex = 0;
-            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // frmSummaryDetailMediaSaveM506003
             // 
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(1012, 730);
-            this.Controls.Add(this.btnReturn);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmSummaryDetailMediaSaveM506003";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "frmSummaryDetailMediaSaveM506003";
+            this.Load += new System.EventHandler(this.frmSummaryDetailMediaSaveM506003_Load);
             this.ResumeLayout(false);
         }
 
