@@ -1,14 +1,17 @@
 using System;
-using System.Windows.Forms;
+using System.Collections.Generic;
+using ZENROTIX.Controller.Common.XMLACC;
 
 namespace ZENROTIX.Summary.Summary
 {
     /// <summary>
-    /// プリント料金設定画面
+    /// プリント料金設定画面：チャンネルごとに、種類（通常は3つ）の同時プリント／焼き増し×料金1／料金2
     /// </summary>
-    public class frmSettingPrintM506101 : frmSetting
+    public class frmSettingPrintM506101 : frmSettingPriceList
     {
-        private Button btnReturn;
+        private CSettingPrintM506101 m_M506101 = new CSettingPrintM506101();
+        private List<CSettingPrintM506101.selectListInfo> m_list = new List<CSettingPrintM506101.selectListInfo>();
+        private List<List<CSettingPrintM506101.priceInfo>> m_priceInfo = new List<List<CSettingPrintM506101.priceInfo>>();
 
         /// <summary>
         /// コンストラクタ
@@ -16,40 +19,90 @@ namespace ZENROTIX.Summary.Summary
         public frmSettingPrintM506101()
         {
             InitializeComponent();
-            this.btnReturn.Text = CMSGINIFile.getMessage(20125);
+            CSettingPrintM506101.MSG msg = m_M506101.strMSG;
+            MakePriceFields(3, 2, msg.STR_CHARGE1_2253, msg.STR_CHARGE2_2254);
+            m_M506101.setCSVXML(m_CTotalCSV.CPrintList_1, m_CTotalCSV.kindList_s2, m_xml);
+            List<string> names = new List<string>();
+            try
+            {
+                m_list = m_M506101.getChannelList();
+                foreach (CSettingPrintM506101.selectListInfo info in m_list)
+                {
+                    m_M506101.MakeInfomation(info);
+                    List<CSettingPrintM506101.priceInfo> entries = new List<CSettingPrintM506101.priceInfo>(m_M506101.PRICE);
+                    int[,,] prices = new int[3, 2, 2];
+                    for (int g = 0; g < entries.Count; g++)
+                    {
+                        for (int r = 0; r < 2; r++)
+                        {
+                            prices[g, r, 0] = entries[g].price[r, 0];
+                            prices[g, r, 1] = entries[g].price[r, 1];
+                        }
+                    }
+                    m_priceInfo.Add(entries);
+                    m_prices.Add(prices);
+                    names.Add(info.channelNumber + " " + info.channelName);
+                }
+            }
+            catch
+            {
+                CSingleton.CLog.LogToMemory(CLog.LEVEL.LOG_INFO, "There is a problem in the CSV file. ");
+                names.Clear();
+            }
+            ShowItems(msg.STR_SLECT_CHANNEL_3346, names, msg.STR_OK_3878, msg.STR_RETURN_20125, msg.getInputRangeLabel(m_decimalPoint, 0, UPPER_LIMIT));
         }
 
         /// <summary>
-        /// 戻るボタン
+        /// 種類ごとのグループの見出し（品名:タイトル）と行（同時プリント・焼き増し）
         /// </summary>
-        private void btnReturn_Click(object sender, EventArgs e)
+        protected override void ShowTitles(int index)
         {
-            CloseEvent(keyBtnNumber.CANCEL);
+            CSettingPrintM506101.MSG msg = m_M506101.strMSG;
+            List<CSettingPrintM506101.priceInfo> entries = m_priceInfo[index];
+            for (int g = 0; g < 3; g++)
+            {
+                string title = (g < entries.Count) ? entries[g].typeName + ":" + entries[g].title : null;
+                SetGroup(g, title, msg.STR_WHITH_PRINT_2318, msg.STR_REPRINT_4430);
+            }
+        }
+
+        /// <summary>
+        /// 全チャンネルの料金をプリント料金として料金XMLモデルに入れる
+        /// </summary>
+        protected override void changePriceXML()
+        {
+            m_xml.PRICEXML.m_VPrintPriceSetting.Clear();
+            for (int i = 0; i < m_list.Count; i++)
+            {
+                PrintPriceSetting printPriceSetting = new PrintPriceSetting();
+                printPriceSetting.m_VPrintChannel.Add(m_list[i].channelNumber);
+                for (int g = 0; g < m_priceInfo[i].Count; g++)
+                {
+                    IndexPrintKind printKind = new IndexPrintKind();
+                    printKind.m_FIndexPrintKindNo = uint.Parse(m_priceInfo[i][g].type);
+                    for (int level = 0; level < 2; level++)
+                    {
+                        IndexPrintPriceType priceType = new IndexPrintPriceType();
+                        priceType.m_FPriceKindNo = (uint)(level + 1);
+                        priceType.m_VDev_Print.Add((uint)m_prices[i][g, 0, level]);
+                        priceType.m_VRe_order.Add((uint)m_prices[i][g, 1, level]);
+                        printKind.m_VIndexPrintPriceType.Add(priceType);
+                    }
+                    printPriceSetting.m_VPrintKind.Add(printKind);
+                }
+                m_xml.PRICEXML.m_VPrintPriceSetting.Add(printPriceSetting);
+            }
         }
 
         #region Windows フォーム デザイナで生成されたコード
 
         private void InitializeComponent()
         {
-            this.btnReturn = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
-            // btnReturn
-            // 
-            this.btnReturn.Location = new System.Drawing.Point(850, 660);
-            this.btnReturn.Name = "btnReturn";
-            this.btnReturn.Size = new System.Drawing.Size(140, 50);
-            this.btnReturn.TabIndex = 0;
-            this.btnReturn.Click += new System.EventHandler(this.btnReturn_Click);
             // 
             // frmSettingPrintM506101
             // 
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(1012, 730);
-            this.Controls.Add(this.btnReturn);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmSettingPrintM506101";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "frmSettingPrintM506101";
             this.ResumeLayout(false);
         }

@@ -10,6 +10,8 @@ namespace ZENROTIX.Controller.Common.XMLACC
     {
         public StandardPriceSetting m_FStandardPriceSetting = new StandardPriceSetting();
         public List<IndexPrintPriceSetting> m_VIndexPrintPriceSetting = new List<IndexPrintPriceSetting>();
+        public List<PrintPriceSetting> m_VPrintPriceSetting = new List<PrintPriceSetting>();
+        public List<InputMediaAddPriceSetting> m_VInputMediaAddPriceSetting = new List<InputMediaAddPriceSetting>();
     }
 
     /// <summary>Basic price and tax settings.</summary>
@@ -28,6 +30,20 @@ namespace ZENROTIX.Controller.Common.XMLACC
     {
         public List<string> m_VIndexKind = new List<string>();
         public List<IndexPrintKind> m_VIndexPrintKind = new List<IndexPrintKind>();
+    }
+
+    /// <summary>Print prices of one channel, per print kind.</summary>
+    public class PrintPriceSetting
+    {
+        public List<string> m_VPrintChannel = new List<string>();
+        public List<IndexPrintKind> m_VPrintKind = new List<IndexPrintKind>();
+    }
+
+    /// <summary>Extra prices of one input media, per film size.</summary>
+    public class InputMediaAddPriceSetting
+    {
+        public List<string> m_VInputMedia = new List<string>();
+        public List<IndexPrintKind> m_VInputMediaKind = new List<IndexPrintKind>();
     }
 
     /// <summary>Prices of one index print size.</summary>

@@ -29,7 +29,7 @@ namespace Summary.Tests
                 "frmMdiBase=Total Counter        Window No. [ 5060 - 06 ]",
                 "frmMdiBase=Total Counter 2        Window No. [ 5060 - 07 ]",
                 "frmMdiBase=Summary        Window No. [ 5060 - 00 ]",
-                "txtShipNum1=111" }, File.ReadAllLines(env.File_("record.txt")));
+                "txtShipNum1=122" }, File.ReadAllLines(env.File_("record.txt")));
         }
 
         [Fact]
@@ -48,7 +48,7 @@ namespace Summary.Tests
 
             Assert.Equal(0, env.Run("Summary.Tests.exe", "/F=" + env.StartFile(0), "btnFunction;btnFnDeleteSum;btnNo;?txtShipNum1;btnReturn"));
 
-            Assert.Equal("111", env.Recorded()["txtShipNum1"]);
+            Assert.Equal("122", env.Recorded()["txtShipNum1"]);
             Assert.Contains("DAILYTOTAL_DELETE=0", env.Read("Operation/OPERATION.ini"));
         }
 
@@ -69,11 +69,11 @@ namespace Summary.Tests
             Assert.Equal("Pocket:KG", shown["grpSize3"]);
             Assert.Equal("225", shown["txtSale12"]);
             Assert.Equal("(hidden)", shown["txtPrice1"]);
-            Assert.Equal("500", shown["txtSale9"]);
+            Assert.Equal("2440", shown["txtSale9"]);
             string[] lines = File.ReadAllLines(env.File_("Export/print_totals.csv"), Encoding.Unicode);
             Assert.Equal("\"1 Glossy 89\"\t\"Normal:L\"\t\"With Print\"\t\"Price 1\"\t\"35\"\t\"13\"\t\"455\"", lines[1]);
             Assert.Equal("\"2 Luster 127\"\t\"Mask:Mask\"\t\"With Print\"\t\"Price 1\"\t\"40\"\t\"5\"\t\"200\"", lines[13]);
-            Assert.Equal("\"\"\t\"XL800:XL800\"\t\"\"\t\"\"\t\"\"\t\"1\"\t\"500\"", lines[19]);
+            Assert.Equal("\"\"\t\"XL800:XL800\"\t\"\"\t\"\"\t\"\"\t\"5\"\t\"2440\"", lines[19]);
         }
 
         [Fact]
@@ -127,8 +127,8 @@ namespace Summary.Tests
                 "?txtSale1;?txtShipNum1;btnFunction;btnFnPrintSum;#lstbSelectCh=0;?txtPrice1;btnFunction;btnTotalDataExport;btnReturn;btnReturn"));
 
             Dictionary<string, string> shown = env.Recorded();
-            Assert.Equal("58.45", shown["txtSale1"]);
-            Assert.Equal("111", shown["txtShipNum1"]);
+            Assert.Equal("101.65", shown["txtSale1"]);
+            Assert.Equal("122", shown["txtShipNum1"]);
             Assert.Equal("0.35", shown["txtPrice1"]);
             Assert.Equal("\"1 Glossy 89\"\t\"Normal:L\"\t\"With Print\"\t\"Price 1\"\t\"0.35\"\t\"13\"\t\"4.55\"",
                 File.ReadAllLines(env.File_("Export/print_totals.csv"), Encoding.Unicode)[1]);

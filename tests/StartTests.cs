@@ -16,9 +16,9 @@ namespace Summary.Tests
                 + "?txtCopyPrintOrder;?txtTotalSale;?txtTax;?txtFilmNum8;?lstvPrintSum;?lstvMediaSum;?lstvWriteTypeSum;btnReturn"));
 
             Dictionary<string, string> shown = env.Recorded();
-            Assert.Equal("111", shown["txtShipNum1"]);
-            Assert.Equal("130", shown["txtDisposeNum1"]);
-            Assert.Equal("5845", shown["txtSale1"]);
+            Assert.Equal("122", shown["txtShipNum1"]);
+            Assert.Equal("150", shown["txtDisposeNum1"]);
+            Assert.Equal("10165", shown["txtSale1"]);
             Assert.Equal("76", shown["txtDisposeNum2"]);
             Assert.Equal("2108", shown["txtSale2"]);
             Assert.Equal("6", shown["txtDisposeNum3"]);

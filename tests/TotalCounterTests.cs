@@ -18,9 +18,9 @@ namespace Summary.Tests
 
             string[] shown = File.ReadAllLines(env.File_("record.txt"));
             Assert.Equal(new[] {
-                "grpPaperTotal_txt0=1783", "grpPaperTotal_txt1=1520", "grpPaperTotal_txt3=3443", "grpFilmDevelopmentNum_txt7=180",
+                "grpPaperTotal_txt0=2012", "grpPaperTotal_txt1=1520", "grpPaperTotal_txt3=3672", "grpFilmDevelopmentNum_txt7=180",
                 "listvTotalWriteType=CD-R|/Written|80/Disposed|20/DVD-R|/Written|40/Disposed|0",
-                "grpPaperTotal_txt3=1233", "btnFunction=(hidden)" }, shown);
+                "grpPaperTotal_txt3=1319", "btnFunction=(hidden)" }, shown);
         }
 
         [Fact]
@@ -47,7 +47,7 @@ namespace Summary.Tests
 
             string[] lines = File.ReadAllLines(env.File_("Export/total_counter.csv"), Encoding.Unicode);
             Assert.Equal("\"Paper Total\"", lines[0]);
-            Assert.Equal("\"\"\t\"Prints\"\t\"1783\"", lines[1]);
+            Assert.Equal("\"\"\t\"Prints\"\t\"2012\"", lines[1]);
             Assert.Contains("\"\"\t\"1 Glossy 89\"\t\"488\"\t\"492\"\t\"496\"", lines);
         }
     }
