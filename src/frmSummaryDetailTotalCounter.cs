@@ -261,39 +261,50 @@ namespace ZENROTIX.Summary.Summary
 		{
 			CExportCSV clsExport = new CExportCSV();
 			int y = 0;
-			foreach (GroupBox group in new GroupBox[] { grpPaperTotal, grpTotalImage, grpTotalMediaCopy, grpFilmDevelopmentNum })
+			exportFigures(clsExport, ref y, grpPaperTotal, m_lblPaperTotal, m_txtPaperTotal);
+			exportFigures(clsExport, ref y, grpTotalImage, m_lblTotalImage, m_txtTotalImage);
+			exportFigures(clsExport, ref y, grpTotalMediaCopy, m_lblTotalMediaCopy, m_txtTotalMediaCopy);
+			if (grpFilmDevelopmentNum.Visible)
 			{
-				if (!group.Visible)
-				{
-					continue;
-				}
-				clsExport[0, y++] = group.Text;
-				for (int i = 0; i < group.Controls.Count; i += 2)
-				{
-					clsExport[1, y] = group.Controls[i].Text;
-					clsExport[2, y++] = group.Controls[i + 1].Text;
-				}
+				exportFigures(clsExport, ref y, grpFilmDevelopmentNum, m_lblFilmDevelopNum, m_txtFilmDevelopNum);
 			}
-			foreach (Control title in new Control[] { lblTotalWriteType, lblTotalPrintDetails })
+			exportList(clsExport, ref y, lblTotalWriteType.Text, listvTotalWriteType);
+			exportList(clsExport, ref y, lblTotalPrintDetails.Text, lstvTotalDetails_InputMedia.Visible ? lstvTotalDetails_InputMedia : lstvTotalDetails_PrintCh);
+			ShowExportMessage((int)clsExport.writeCSV(fileName, true, "utf-16", "\t"));
+		}
+
+		/// <summary>
+		/// グループの見出し、続けてラベルと数値の行を書く
+		/// </summary>
+		private static void exportFigures(CExportCSV clsExport, ref int y, GroupBox group, Label[] labels, TextBoxEx[] values)
+		{
+			clsExport[0, y++] = group.Text;
+			for (int i = 0; i < labels.Length; i++)
 			{
-				ListView list = (title == lblTotalWriteType) ? listvTotalWriteType
-					: (lstvTotalDetails_InputMedia.Visible ? lstvTotalDetails_InputMedia : lstvTotalDetails_PrintCh);
-				clsExport[0, y++] = title.Text;
-				for (int j = 0; j < list.Columns.Count; j++)
+				clsExport[1, y] = labels[i].Text;
+				clsExport[2, y++] = values[i].Text;
+			}
+		}
+
+		/// <summary>
+		/// 一覧の見出し、列の見出し、続けて各行を書く
+		/// </summary>
+		private static void exportList(CExportCSV clsExport, ref int y, string title, ListView list)
+		{
+			clsExport[0, y++] = title;
+			for (int j = 0; j < list.Columns.Count; j++)
+			{
+				clsExport[j + 1, y] = list.Columns[j].Text;
+			}
+			y++;
+			foreach (ListViewItem item in list.Items)
+			{
+				for (int j = 0; j < item.SubItems.Count; j++)
 				{
-					clsExport[j + 1, y] = list.Columns[j].Text;
+					clsExport[j + 1, y] = item.SubItems[j].Text;
 				}
 				y++;
-				foreach (ListViewItem item in list.Items)
-				{
-					for (int j = 0; j < item.SubItems.Count; j++)
-					{
-						clsExport[j + 1, y] = item.SubItems[j].Text;
-					}
-					y++;
-				}
 			}
-			ShowExportMessage((int)clsExport.writeCSV(fileName, true, "utf-16", "\t"));
 		}
 
 		#endregion
