@@ -120,12 +120,9 @@ namespace ZENROTIX.Summary.Summary
 		/// </summary>
 		protected void InvalidationDisp()
 		{
-			if (m_grpPrice != null)
+			foreach (GroupBox group in m_grpPrice)
 			{
-				foreach (GroupBox group in m_grpPrice)
-				{
-					group.Visible = false;
-				}
+				group.Visible = false;
 			}
 			this.lblInputRange.Visible = false;
 			this.btnOK.Visible = false;

@@ -101,7 +101,7 @@ namespace ZENROTIX.Summary.Summary
 			SetListItems(lstvTotalDetails_InputMedia, data.lstvTotalDetails_InputMedia);
 			cmbSelectDetails.Items.Clear();
 			cmbSelectDetails.Items.AddRange(data.cmbSelectDetails);
-			cmbSelectDetails.SelectedIndex = (GetComboIndex() == (int)CMBBOX_INDEX.INPUT_MEDIA) ? 1 : 0;
+			cmbSelectDetails.SelectedIndex = (ComboIndex == (int)CMBBOX_INDEX.INPUT_MEDIA) ? 1 : 0;
 
 			grpFilmDevelopmentNum.Text = data.grpFilmDevelopmentNum;
 			SetFigures(m_lblFilmDevelopNum, m_txtFilmDevelopNum, data.lblgrpFilmDevelopNum, data.txtgrpFilmDevelopNum);
@@ -193,13 +193,27 @@ namespace ZENROTIX.Summary.Summary
 		/// <summary>
 		/// 保存しているコンボボックスの選択（M506006・M506007ごと）
 		/// </summary>
-		private int GetComboIndex()
+		private int ComboIndex
 		{
-			if (this is frmSummaryDetailTotalCounter2M506007)
+			get
 			{
-				return CSingleton.CSoftSettingInfoInatance.IndexM506007;
+				if (this is frmSummaryDetailTotalCounter2M506007)
+				{
+					return CSingleton.CSoftSettingInfoInatance.IndexM506007;
+				}
+				return CSingleton.CSoftSettingInfoInatance.IndexM506006;
 			}
-			return CSingleton.CSoftSettingInfoInatance.IndexM506006;
+			set
+			{
+				if (this is frmSummaryDetailTotalCounter2M506007)
+				{
+					CSingleton.CSoftSettingInfoInatance.IndexM506007 = value;
+				}
+				else
+				{
+					CSingleton.CSoftSettingInfoInatance.IndexM506006 = value;
+				}
+			}
 		}
 
 		private void cmbSelectDetails_SelectedIndexChanged(object sender, EventArgs e)
@@ -207,14 +221,7 @@ namespace ZENROTIX.Summary.Summary
 			bool inputMedia = (cmbSelectDetails.SelectedIndex == (int)CMBBOX_INDEX.INPUT_MEDIA);
 			lstvTotalDetails_PrintCh.Visible = !inputMedia;
 			lstvTotalDetails_InputMedia.Visible = inputMedia;
-			if (this is frmSummaryDetailTotalCounter2M506007)
-			{
-				CSingleton.CSoftSettingInfoInatance.IndexM506007 = cmbSelectDetails.SelectedIndex;
-			}
-			else
-			{
-				CSingleton.CSoftSettingInfoInatance.IndexM506006 = cmbSelectDetails.SelectedIndex;
-			}
+			ComboIndex = cmbSelectDetails.SelectedIndex;
 		}
 
 		private void btnReturn_Click(object sender, EventArgs e)
