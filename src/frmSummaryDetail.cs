@@ -38,6 +38,27 @@ namespace ZENROTIX.Summary.Summary
         }
 
         /// <summary>
+        /// エクスポートファイルのパス（エクスポートフォルダが無ければ作成し、作成できない時は作業フォルダ）
+        /// </summary>
+        /// <param name="fileName">エクスポートファイル名</param>
+        protected string GetExportFileName(string fileName)
+        {
+            CStartUpParameter clsStartUpParameter = CSingleton.CStartUpParameterInatance;
+            try
+            {
+                if (System.IO.Directory.Exists(clsStartUpParameter.EXPORT) == false)
+                {
+                    System.IO.Directory.CreateDirectory(clsStartUpParameter.EXPORT);
+                }
+                return clsStartUpParameter.EXPORT + "\\" + fileName;
+            }
+            catch (System.Exception)
+            {
+                return ".\\" + fileName;
+            }
+        }
+
+        /// <summary>
         /// CSV内にデータがない場合
         /// </summary>
         public void ShowDispItemNotFoundMessage()

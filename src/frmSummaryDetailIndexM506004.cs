@@ -17,6 +17,7 @@ namespace ZENROTIX.Summary.Summary
         public frmSummaryDetailIndexM506004()
         {
             InitializeComponent();
+            m_strExportFileName = "index_totals.csv";
         }
 
         private void frmSummaryDetailIndexM506004_Load(object sender, EventArgs e)

@@ -16,6 +16,7 @@ namespace ZENROTIX.Summary.Summary
         public frmSummaryDetailMediaAddM506002()
         {
             InitializeComponent();
+            m_strExportFileName = "input_media_totals.csv";
         }
 
         private void frmSummaryDetailMediaAddM506002_Load(object sender, EventArgs e)

@@ -17,6 +17,7 @@ namespace ZENROTIX.Summary.Summary
         public frmSummaryDetailMediaCopyM506005()
         {
             InitializeComponent();
+            m_strExportFileName = "media_copy_totals.csv";
         }
 
         private void frmSummaryDetailMediaCopyM506005_Load(object sender, EventArgs e)

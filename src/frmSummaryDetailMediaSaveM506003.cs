@@ -17,6 +17,7 @@ namespace ZENROTIX.Summary.Summary
         public frmSummaryDetailMediaSaveM506003()
         {
             InitializeComponent();
+            m_strExportFileName = "jpeg_save_totals.csv";
         }
 
         private void frmSummaryDetailMediaSaveM506003_Load(object sender, EventArgs e)

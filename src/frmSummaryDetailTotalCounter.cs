@@ -244,20 +244,7 @@ namespace ZENROTIX.Summary.Summary
 			}
 			else if (function.GetBtnInfo() == keyBtnNumber.BTN2)
 			{
-				string strFileName;
-				try
-				{
-					if (System.IO.Directory.Exists(m_CStartUpParameter.EXPORT) == false)
-					{
-						System.IO.Directory.CreateDirectory(m_CStartUpParameter.EXPORT);
-					}
-					strFileName = m_CStartUpParameter.EXPORT + "\\total_counter.csv";
-				}
-				catch (Exception)
-				{
-					strFileName = ".\\total_counter.csv";
-				}
-				exportFile(strFileName);
+				exportFile(GetExportFileName("total_counter.csv"));
 			}
 		}
 

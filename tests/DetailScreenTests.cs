@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using Xunit;
 
 namespace Summary.Tests
@@ -46,6 +47,24 @@ namespace Summary.Tests
         }
 
         [Fact]
+        public void MediaSave_ExportsEveryServiceWithTheDecimalPlacesOfPriceXml()
+        {
+            TestEnvironment env = new TestEnvironment("mediasaveexport");
+            env.SaveDecimalPointPosition(2);
+
+            Assert.Equal(0, env.Run("Summary.Tests.exe", "/F=" + env.StartFile(0),
+                "btnFunction;btnFnJpgSaveSum;?lstbSelectItem;?btnFunction;btnFunction;btnTotalDataExport;btnReturn;btnReturn"));
+
+            Assert.Equal("btnFunction=Function", File.ReadAllText(env.File_("record.txt")).Split('\n')[1]);
+            string[] lines = File.ReadAllLines(env.File_("Export/jpeg_save_totals.csv"), Encoding.Unicode);
+            Assert.Equal("\"\"\t\"\"\t\"Unit Price\"\t\"Shipped\"\t\"Sales\"", lines[0]);
+            Assert.Equal("\"1  CD-R\"\t\"Basic Charge\"\t\"\"\t\"\"\t\"\"", lines[1]);
+            Assert.Equal("\"\"\t\"    Price 2\"\t\"1.10\"\t\"2\"\t\"2.20\"", lines[3]);
+            Assert.Equal("\"1  Video CD\"\t\"Basic Charge\"\t\"\"\t\"\"\t\"\"", lines[10]);
+            Assert.Equal("\"\"\t\"    Price 2\"\t\"1.90\"\t\"2\"\t\"3.80\"", lines.Last());
+        }
+
+        [Fact]
         public void IndexAndMediaCopy_SumOverTheItemsToTheSummaryTotals()
         {
             TestEnvironment env = new TestEnvironment("indexcopy");
@@ -70,7 +89,7 @@ namespace Summary.Tests
         }
 
         [Fact]
-        public void DetailScreens_ShowZeroAfterDeleteAndNoListForAnEmptySection()
+        public void DetailScreens_ShowZeroAfterDeleteAndNoListOrFunctionForAnEmptySection()
         {
             TestEnvironment env = new TestEnvironment("emptydetail");
             File.WriteAllText(env.File_("PrintOnly.csv"), "1\t\t\t\t\t\t\t\t\t\t\t\n\n\t1\tGlossy\t1\t1\tL\t30\t2\t2\t60\t\t\nEOL\n");
@@ -83,10 +102,10 @@ namespace Summary.Tests
             string steps = "";
             foreach (string button in new[] { "btnFnInputMediaSum", "btnFnJpgSaveSum", "btnFnIndexSum", "btnFnMediaCopySum" })
             {
-                steps += "btnFunction;" + button + ";?lstbSelectItem;btnReturn;";
+                steps += "btnFunction;" + button + ";?lstbSelectItem;?btnFunction;btnReturn;";
             }
             Assert.Equal(0, env.Run("Summary.Tests.exe", "/F=" + env.StartFile(0, "PrintOnly.csv"), steps + "btnReturn"));
-            Assert.Equal(Enumerable.Repeat("lstbSelectItem=(hidden)", 4), File.ReadAllLines(env.File_("record.txt")));
+            Assert.Equal(Enumerable.Repeat(new[] { "lstbSelectItem=(hidden)", "btnFunction=(hidden)" }, 4).SelectMany(pair => pair), File.ReadAllLines(env.File_("record.txt")));
         }
     }
 }

@@ -119,9 +119,7 @@ namespace Summary.Tests
         public void DecimalPoint_ShowsMoneyWithTheDecimalPlacesOfPriceXml()
         {
             TestEnvironment env = new TestEnvironment("decimal");
-            CPaymentMethodInfo price = new CPaymentMethodInfo();
-            price.PRICEXML.m_FStandardPriceSetting.m_FDecimalPointPosition = 2;
-            price.saveXML(env.File_("Setting/Price.xml"));
+            env.SaveDecimalPointPosition(2);
 
             Assert.Equal(0, env.Run("Summary.Tests.exe", "/F=" + env.StartFile(0),
                 "?txtSale1;?txtShipNum1;btnFunction;btnFnPrintSum;#lstbSelectCh=0;?txtPrice1;btnFunction;btnTotalDataExport;btnReturn;btnReturn"));

@@ -76,6 +76,14 @@ namespace Summary.Tests
             return File.ReadAllText(File_(name));
         }
 
+        /// <summary>Saves a Price.xml whose money values have this many decimal places.</summary>
+        public void SaveDecimalPointPosition(uint position)
+        {
+            ZENROTIX.Summary.Summary.CPaymentMethodInfo price = new ZENROTIX.Summary.Summary.CPaymentMethodInfo();
+            price.PRICEXML.m_FStandardPriceSetting.m_FDecimalPointPosition = position;
+            price.saveXML(File_("Setting/Price.xml"));
+        }
+
         /// <summary>The control texts the launcher recorded, by name.</summary>
         public System.Collections.Generic.Dictionary<string, string> Recorded()
         {
