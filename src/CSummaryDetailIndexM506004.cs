@@ -52,14 +52,11 @@ namespace ZENROTIX.Summary.Summary
             m_CSummaryItemExtraction.setItem(m_indexList.ListSumaryItem);
             m_CSummaryItemExtraction.getIndexList(2, out numbers);
 
-            m_CSummaryItemExtraction.setItem(m_indexList_s3.ListSumaryItem);
             foreach (string number in numbers)
             {
-                List<CSummaryItem> found;
-                m_CSummaryItemExtraction.findItem(2, number, out found);
                 CSettingIndexM506104.selectListInfo info = new CSettingIndexM506104.selectListInfo();
                 info.Number = number;
-                info.Name = (found.Count != 0) ? found[0][2] : "";
+                info.Name = findName(m_indexList_s3, number);
                 result.Add(info);
             }
             return result;

@@ -60,7 +60,7 @@ namespace ZENROTIX.Summary.Summary
                     selectListInfo info = new selectListInfo();
                     info.copyType = copyType;
                     info.media = media;
-                    info.strSelectListInfo = copyType + "-" + extractName(media);
+                    info.strSelectListInfo = copyType + "-" + findName(m_mediaCopyList_s7, media);
                     result.Add(info);
                 }
             }
@@ -101,15 +101,6 @@ namespace ZENROTIX.Summary.Summary
                 m_CSummaryItemExtraction.findItem(3, media, out rows);
             }
             return rows;
-        }
-
-        private string extractName(string media)
-        {
-            List<CSummaryItem> found;
-            CSummaryItemExtraction extraction = new CSummaryItemExtraction();
-            extraction.setItem(m_mediaCopyList_s7.ListSumaryItem);
-            extraction.findItem(2, media, out found);
-            return (found.Count != 0) ? found[0][2] : "";
         }
 
         /// <summary>

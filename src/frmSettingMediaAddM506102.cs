@@ -30,17 +30,8 @@ namespace ZENROTIX.Summary.Summary
                 {
                     m_M506102.MakeInfomation(info);
                     List<CSettingMediaAddM506102.priceInfo> entries = new List<CSettingMediaAddM506102.priceInfo>(m_M506102.PRICE);
-                    int[,,] prices = new int[4, 3, 2];
-                    for (int g = 0; g < entries.Count; g++)
-                    {
-                        for (int r = 0; r < 3; r++)
-                        {
-                            prices[g, r, 0] = entries[g].price[r, 0];
-                            prices[g, r, 1] = entries[g].price[r, 1];
-                        }
-                    }
                     m_priceInfo.Add(entries);
-                    m_prices.Add(prices);
+                    AddPrices(entries.ConvertAll(entry => entry.price));
                     names.Add(info.medeialName);
                 }
             }

@@ -91,6 +91,23 @@ namespace ZENROTIX.Summary.Summary
 		}
 
 		/// <summary>
+		/// 項目の料金（グループごとの [行, 料金1／料金2]）を保持する。無いグループは0
+		/// </summary>
+		protected void AddPrices(List<int[,]> groupPrices)
+		{
+			int[,,] prices = new int[m_numPrice.GetLength(0), m_numPrice.GetLength(1), 2];
+			for (int g = 0; g < groupPrices.Count; g++)
+			{
+				for (int r = 0; r < prices.GetLength(1); r++)
+				{
+					prices[g, r, 0] = groupPrices[g][r, 0];
+					prices[g, r, 1] = groupPrices[g][r, 1];
+				}
+			}
+			m_prices.Add(prices);
+		}
+
+		/// <summary>
 		/// 選択項目と料金を表示する。項目が無い時はメッセージを表示し、戻るボタンのみにする
 		/// </summary>
 		protected void ShowItems(string heading, IList<string> names, string ok, string cancel, string inputRange)

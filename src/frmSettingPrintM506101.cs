@@ -30,17 +30,8 @@ namespace ZENROTIX.Summary.Summary
                 {
                     m_M506101.MakeInfomation(info);
                     List<CSettingPrintM506101.priceInfo> entries = new List<CSettingPrintM506101.priceInfo>(m_M506101.PRICE);
-                    int[,,] prices = new int[3, 2, 2];
-                    for (int g = 0; g < entries.Count; g++)
-                    {
-                        for (int r = 0; r < 2; r++)
-                        {
-                            prices[g, r, 0] = entries[g].price[r, 0];
-                            prices[g, r, 1] = entries[g].price[r, 1];
-                        }
-                    }
                     m_priceInfo.Add(entries);
-                    m_prices.Add(prices);
+                    AddPrices(entries.ConvertAll(entry => entry.price));
                     names.Add(info.channelNumber + " " + info.channelName);
                 }
             }
