@@ -65,9 +65,9 @@ namespace ZENROTIX.Summary.Summary
                 //区切り文字を削除する
                 if (strLine[nCount] != "")
                 {
-                    // Only one character is removed, even when strDelimiter is longer. IndexOf
-                    // throws when pos is beyond a short line.
-                    if (strLine[nCount].IndexOf(strDelimiter, pos) == pos)
+                    // Only one character is removed, even when strDelimiter is longer. A line
+                    // too short to hold a character at pos is kept as it is.
+                    if (strLine[nCount].Length > pos && strLine[nCount].IndexOf(strDelimiter, pos) == pos)
                     {
                         strLine[nCount] = strLine[nCount].Remove(pos, 1);
                     }

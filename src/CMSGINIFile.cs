@@ -62,10 +62,12 @@ using System.Collections.Generic;
                     // Starts at index 1, so the first line of the file is never checked for an ID.
                     for (idx = 1; idx < rList.Length; idx++) {
                         int cIdx = rList[idx].IndexOf('=');
-                        // If a line has no '=' (cIdx is -1) or a non-numeric key, an exception is
-                        // thrown here. The catch below swallows it, stops the scan, and returns
-                        // "", so IDs on later lines are not found by this call.
-                        int msgId = int.Parse(rList[idx].Substring(0, cIdx));
+                        // A line with no '=' or a non-numeric key, such as a blank, comment or
+                        // section line, is skipped.
+                        int msgId;
+                        if (cIdx < 0 || !int.TryParse(rList[idx].Substring(0, cIdx), out msgId)) {
+                            continue;
+                        }
                         if (msgId == MsgId) {
                             // Drops one character after '=' and the last character of the line.
                             // For example, 12="abc" gives cIdx 2, start 4 and length 8-5=3, which

@@ -49,7 +49,7 @@ namespace ZENROTIX.Summary.Summary
             // 言語毎情報を設定
             m_CReg.Open("SOFTWARE\\Zenrotixkoki\\EZ Controller\\InstallInfo", false);
 
-            m_strMSGINIFile = (String)m_CReg.getValue("LanguagePath", 0);            
+            m_strMSGINIFile = (String)m_CReg.getValue("LanguagePath", "");            
             // The language file sits under the registry LanguagePath, e.g. LanguagePath "D:\Lang"
             // and Language "EN" give "D:\Lang\Common\MSG_EN.ini".
             m_strMSGINIFile = m_strMSGINIFile + "\\Common\\MSG_" + m_CStartUpParameter.Language + ".ini";

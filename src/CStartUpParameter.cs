@@ -149,7 +149,7 @@ namespace ZENROTIX.Summary.Summary
                 cReg.Open( "SOFTWARE\\Zenrotixkoki\\EZ Controller\\InstallInfo", false );
 
                 //インストール先を取得する。
-                string folderPath_T = (String)cReg.getValue("LanguagePath", 0);
+                string folderPath_T = (String)cReg.getValue("LanguagePath", "");
 
                 //ファイル名を取得する。
                 folderPath_T = folderPath_T + "\\Common\\MSG_" + this.m_language + ".ini";
@@ -352,10 +352,10 @@ namespace ZENROTIX.Summary.Summary
             for (int i = 0; i < cmds.GetLength(0); i++)
             {
                 // Splits on every equals sign, so a value containing "=" is cut at its first one;
-                // an argument without "=" never matches because p[0] is the whole text.
+                // an option written without "=" and a value counts as absent.
                 string[] p = cmds[i].Split('=');
 
-                if (p[0] == parameter)
+                if (p[0] == parameter && p.Length > 1)
                 {
                     return p[1];
                 }

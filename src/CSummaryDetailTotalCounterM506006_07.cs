@@ -277,7 +277,7 @@ namespace ZENROTIX.Summary.Summary
             for (int i = 0; i < strList.Count; i++)
             {
                 //製品を検索
-                m_CSummaryItemExtraction.findItem(2, (i + 1).ToString(), out CSummaryList);
+                m_CSummaryItemExtraction.findItem(2, strList[i], out CSummaryList);
 
                 //投入メディア名を入力
                 m_listvTotalWriteType[i * 3, 0]
@@ -370,23 +370,23 @@ namespace ZENROTIX.Summary.Summary
                         // Channels 1 to 3 go straight to their own column. Channels 4 to 7 all go
                         // to column 1. Channels 8 and above go to column CH-7, so 8, 9 and 10 map
                         // to 1, 2 and 3. Channel 11 or higher would fall outside the 4-column row.
-                        // When several channels share a column, the last one written wins and the
-                        // values are not added.
+                        // When several channels share a column, their values are added, as in the
+                        // input media table.
                         int CH = int.Parse(strListCH[j]);
                         if (CH <= 3)//通常CH
                         {
                             //順番どおりに入力する
-                            m_lstvTotalDetails_PrintCh[i, CH] = lngSum.ToString();
+                            m_lstvTotalDetails_PrintCh[i, CH] = (lngSum + long.Parse(m_lstvTotalDetails_PrintCh[i, CH] ?? "0")).ToString();
                         }
                         else if (CH <= 7)//マスクCH
                         {
                             //マスクCHは1へ入力する
-                            m_lstvTotalDetails_PrintCh[i, 1] = lngSum.ToString();
+                            m_lstvTotalDetails_PrintCh[i, 1] = (lngSum + long.Parse(m_lstvTotalDetails_PrintCh[i, 1] ?? "0")).ToString();
                         }
                         else//特殊CH
                         {
                             //特殊CHは1～3へ入力する
-                            m_lstvTotalDetails_PrintCh[i, CH - 7] = lngSum.ToString();
+                            m_lstvTotalDetails_PrintCh[i, CH - 7] = (lngSum + long.Parse(m_lstvTotalDetails_PrintCh[i, CH - 7] ?? "0")).ToString();
                         }
                     }
                 }

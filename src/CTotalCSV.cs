@@ -332,9 +332,9 @@ namespace ZENROTIX.Summary.Summary
         }
 
         /// <summary>
-        /// A section runs until the next row whose first cell is not empty. Example: data starting
-        /// at row 12 with the next marker at row 15 gives 3. Returns 0 when the marker is missing
-        /// or its first data row is "EOL".
+        /// A section runs until the next row whose first cell is not empty, or to the end of the
+        /// file. Example: data starting at row 12 with the next marker at row 15 gives 3. Returns 0
+        /// when the marker is missing or its first data row is "EOL".
         /// </summary>
         private int getRowLength(string Type)
         {
@@ -360,7 +360,7 @@ namespace ZENROTIX.Summary.Summary
                     return i - firstRow;
                 }
             }
-            return -1;
+            return m_row - firstRow;
         }
 
         /// <summary>

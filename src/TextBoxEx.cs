@@ -116,6 +116,8 @@ namespace ZENROTIX.Summary.Summary
             // This puts the caret at the end of the text, because SelectionStart is clamped to the
             // text length.
             this.SelectionStart = strAfter.Length + 1;
+
+            base.OnTextChanged(e);
         }
 
         // 区切り文字の挿入補正を実施

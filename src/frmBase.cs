@@ -459,18 +459,17 @@ namespace ZENROTIX.Summary.Summary
 		/// <param name="List"></param>
 		protected void ChangeFocus_ListView(KeyEventArgs e, ListView List)
 		{
-			if (List.Focused == true)
+			if (List.Focused == true && List.Items.Count > 0)
 			{
 				if (e.KeyValue == 33)
 				{
-					// 33 is Page Up and jumps to the first item; an empty list throws here.
+					// 33 is Page Up and jumps to the first item; an empty list is left alone.
 					List.TopItem = List.Items[0];
 					return;
 				}
 				else if (e.KeyValue == 34)
 				{
-					// 34 is Page Down and scrolls so the last item is on top; an empty list throws
-					// here.
+					// 34 is Page Down and scrolls so the last item is on top.
 					List.TopItem = List.Items[List.Items.Count - 1];
 				}
 			}

@@ -369,7 +369,7 @@ namespace ZENROTIX.Summary.Summary
 
 			// The grid is 7 columns by 12 rows per channel, plus a header row. Columns are
 			// channel, size, same print or reprint, charge, price, count and sales.
-			clsExport.setSize(7, 12 * chList.Count);
+			clsExport.setSize(7, 12 * chList.Count + 1);
 			int y = 1;
 			for (int i = 0; i < chList.Count; i++) {
 				// This reloads the shared model for each channel, so after export it holds the

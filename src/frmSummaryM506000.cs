@@ -1179,6 +1179,7 @@ namespace ZENROTIX.Summary.Summary
                             {
                                 CSingleton.COperationInfoInatance.DAILYTOTAL_DELETE = false;
                             }
+                            box.Dispose();
                             break;
                         }
                         default:

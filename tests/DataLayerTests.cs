@@ -47,6 +47,30 @@ namespace Summary.Tests
         }
 
         [Fact]
+        public void MessageFile_SkipsBlankCommentAndSectionLines()
+        {
+            string path = TempFile("MSG_TEST.ini");
+            File.WriteAllText(path, "[MESSAGE]\r\n\r\n; texts\r\n[MORE]\r\n2108=\"Print Price Setting\"\r\n");
+
+            CMSGINIFile.InitializeMessage(path);
+            Assert.Equal("Print Price Setting", CMSGINIFile.getMessage(2108));
+        }
+
+        [Fact]
+        public void TextBoxEx_RaisesTextChangedAndItsDelimiterDeleteKeepsShortLines()
+        {
+            TextBoxEx box = new TextBoxEx();
+            string seen = null;
+            box.TextChanged += delegate { seen = box.Text; };
+            box.Text = "12";
+            Assert.Equal("12", seen);
+
+            string text = "123-45\r\n\r\n678";
+            new CInsertDelimiter().DeleteDelimiter(ref text, "-", 3);
+            Assert.Equal("12345\r\n\r\n678\r\n", text);
+        }
+
+        [Fact]
         public void Ini_WritesAndReadsBackWithDefaults()
         {
             string path = TempFile("test.ini");

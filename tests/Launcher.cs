@@ -15,7 +15,8 @@ namespace Summary.Tests
     /// "name=text" of the control or screen of that name to the file SUMMARY_RECORD (a list
     /// view gives its rows' cells joined by '|', rows by '/'; a radio button "checked" or
     /// "unchecked"; a control hidden on a shown parent "(hidden)"); "#name=value" sets a
-    /// numeric field's value, or a list's or combo box's selected index.
+    /// numeric field's value, or a list's or combo box's selected index; "!name=key" focuses
+    /// the control and sends it the key-down message of that key (a Keys name).
     /// </summary>
     public static class Launcher
     {
@@ -31,7 +32,7 @@ namespace Summary.Tests
                     return;
                 }
                 string step = steps.Peek();
-                string name = step.TrimStart('?', '#').Split('=')[0];
+                string name = step.TrimStart('?', '#', '!').Split('=')[0];
                 Control control = Application.OpenForms.Cast<Form>().Reverse()
                     .SelectMany(form => form.Name == name ? new Control[] { form } : form.Controls.Find(name, true))
                     .FirstOrDefault(found => found.FindForm().Visible && (step.StartsWith("?") || (found.Visible && found.Enabled)));
@@ -47,6 +48,12 @@ namespace Summary.Tests
                 else if (control is NumericUpDown)
                 {
                     ((NumericUpDown)control).Value = decimal.Parse(step.Split('=')[1], System.Globalization.CultureInfo.InvariantCulture);
+                }
+                else if (step.StartsWith("!"))
+                {
+                    control.Focus();
+                    Message key = Message.Create(control.Handle, 0x100, (IntPtr)(int)Enum.Parse(typeof(Keys), step.Split('=')[1]), IntPtr.Zero);
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { key });
                 }
                 else if (step.StartsWith("#"))
                 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Summary.Tests
@@ -54,6 +55,33 @@ namespace Summary.Tests
             Assert.Contains("PRICEBASICSETTING_CHANGE=0", operation);
             Assert.Contains("COMBBOX_INDEX_M506000=0", env.Read("Setting/SUMMARY_SETTING_INFO.ini"));
             Assert.True(File.Exists(env.File_("Setting/Price.xml")));
+        }
+
+        [Fact]
+        public void Start_WithABareOptionAndNoLanguagePath_KeepsDefaultsAndEnglish()
+        {
+            TestEnvironment env = new TestEnvironment("bare");
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Zenrotixkoki\\EZ Controller\\InstallInfo", true))
+            {
+                key.DeleteValue("LanguagePath");
+            }
+
+            Assert.Equal(0, env.Run("Summary.Tests.exe", "/M /L=JAPANESE /F=" + env.StartFile(0), "btnReturn"));
+
+            string log = env.Read("Log/Summary.log");
+            Assert.Contains("startup mode = unitStartUpMode", log);
+            Assert.Contains("Language = ENGLISH", log);
+        }
+
+        [Fact]
+        public void SummaryScreen_PageKeysOnAnEmptyListKeepTheScreen()
+        {
+            TestEnvironment env = new TestEnvironment("pagekeys");
+            File.WriteAllText(env.File_("PrintOnly.csv"), "1\t\t\t\t\t\t\t\t\t\t\t\n\n\t1\tGlossy\t1\t1\tL\t30\t2\t2\t60\t\t\nEOL\n");
+
+            Assert.Equal(0, env.Run("Summary.Tests.exe", "/F=" + env.StartFile(0, "PrintOnly.csv"), "!lstvMediaSum=PageDown;!lstvMediaSum=PageUp;?lstvMediaSum;btnReturn"));
+
+            Assert.Equal("lstvMediaSum=", env.Read("record.txt").Trim());
         }
 
         [Fact]

@@ -24,6 +24,22 @@ namespace Summary.Tests
         }
 
         [Fact]
+        public void TotalCounter_FindsWriteTypesByIdAndAddsChannelsSharingAColumn()
+        {
+            TestEnvironment env = new TestEnvironment("counterids");
+            File.WriteAllText(env.File_("TotalCount.csv"), env.Read("TotalCount.csv")
+                .Replace("\t2\t\t40\t40\t", "\t3\t\t40\t40\t").Replace("\t2\t\t0\t0\t", "\t3\t\t0\t0\t").Replace("\t2\tDVD-R", "\t3\tDVD-R")
+                .Replace("\t1\tGlossy 89\t1\t1\tL\t35\t241\t", "\t1\tGlossy 89\t1\t4\tL\t35\t241\t"));
+
+            Assert.Equal(0, env.Run("Summary.Tests.exe", "/F=" + env.StartFile(0),
+                "btnFunction;btnFnTotalCounter;?listvTotalWriteType;?lstvTotalDetails_PrintCh;btnReturn;btnReturn"));
+
+            Dictionary<string, string> shown = env.Recorded();
+            Assert.Equal("CD-R|/Written|80/Disposed|20/DVD-R|/Written|40/Disposed|0", shown["listvTotalWriteType"]);
+            Assert.StartsWith("1 Glossy 89|488|492|496/", shown["lstvTotalDetails_PrintCh"]);
+        }
+
+        [Fact]
         public void Reset_ZeroesTheFiguresAndIsSavedAtExit()
         {
             TestEnvironment env = new TestEnvironment("reset");
