@@ -373,21 +373,23 @@ namespace ZENROTIX.Summary.Summary
                         // When several channels share a column, their values are added, as in the
                         // input media table.
                         int CH = int.Parse(strListCH[j]);
+                        int column;
                         if (CH <= 3)//通常CH
                         {
                             //順番どおりに入力する
-                            m_lstvTotalDetails_PrintCh[i, CH] = (lngSum + long.Parse(m_lstvTotalDetails_PrintCh[i, CH] ?? "0")).ToString();
+                            column = CH;
                         }
                         else if (CH <= 7)//マスクCH
                         {
                             //マスクCHは1へ入力する
-                            m_lstvTotalDetails_PrintCh[i, 1] = (lngSum + long.Parse(m_lstvTotalDetails_PrintCh[i, 1] ?? "0")).ToString();
+                            column = 1;
                         }
                         else//特殊CH
                         {
                             //特殊CHは1～3へ入力する
-                            m_lstvTotalDetails_PrintCh[i, CH - 7] = (lngSum + long.Parse(m_lstvTotalDetails_PrintCh[i, CH - 7] ?? "0")).ToString();
+                            column = CH - 7;
                         }
+                        m_lstvTotalDetails_PrintCh[i, column] = (lngSum + long.Parse(m_lstvTotalDetails_PrintCh[i, column] ?? "0")).ToString();
                     }
                 }
             }
