@@ -438,14 +438,14 @@ namespace ZENROTIX.Summary.Summary
 			if (this.ActiveControl is System.Windows.Forms.ListBox == true)
 				return;
 
-			// 38 is the Up arrow key; it moves focus to the previous tab stop, wrapping around.
-			if (e.KeyValue == 38)
+			// The Up arrow key moves focus to the previous tab stop, wrapping around.
+			if (e.KeyValue == (int)Keys.Up)
 			{
 				this.SelectNextControl(this.ActiveControl, false, true, true, true);
 				e.Handled = true;
 			}
-			// 40 is the Down arrow key; it moves focus to the next tab stop, wrapping around.
-			if (e.KeyValue == 40)
+			// The Down arrow key moves focus to the next tab stop, wrapping around.
+			if (e.KeyValue == (int)Keys.Down)
 			{
 				this.SelectNextControl(this.ActiveControl, true, true, true, true);
 				e.Handled = true;
@@ -461,15 +461,15 @@ namespace ZENROTIX.Summary.Summary
 		{
 			if (List.Focused == true && List.Items.Count > 0)
 			{
-				if (e.KeyValue == 33)
+				if (e.KeyValue == (int)Keys.PageUp)
 				{
-					// 33 is Page Up and jumps to the first item; an empty list is left alone.
+					// Page Up jumps to the first item.
 					List.TopItem = List.Items[0];
 					return;
 				}
-				else if (e.KeyValue == 34)
+				else if (e.KeyValue == (int)Keys.PageDown)
 				{
-					// 34 is Page Down and scrolls so the last item is on top.
+					// Page Down scrolls so the last item is on top.
 					List.TopItem = List.Items[List.Items.Count - 1];
 				}
 			}
@@ -488,15 +488,15 @@ namespace ZENROTIX.Summary.Summary
 		{
 			if (List.Focused == true)
 			{
-				if (e.KeyValue == 33)
+				if (e.KeyValue == (int)Keys.PageUp)
 				{
-					// 33 is Page Up and scrolls to the first item.
+					// Page Up scrolls to the first item.
 					List.TopIndex = 0;
 					return;
 				}
-				else if (e.KeyValue == 34)
+				else if (e.KeyValue == (int)Keys.PageDown)
 				{
-					// 34 is Page Down; an empty list gives -1.
+					// Page Down scrolls to the last item; an empty list gives -1.
 					List.TopIndex = List.Items.Count - 1;
 				}
 			}

@@ -464,9 +464,9 @@ public class frmSettingIndexM506104 : frmSetting
 	protected override void OnKeyDown(KeyEventArgs e)
 	{
 		ChangeFocus_ListBox(e, lstbSelectIndex);
-		// Left (37) and Right (39) arrow keys are marked handled before KeyBoadDown sees the
+		// Left and Right arrow keys are marked handled before KeyBoadDown sees the
 		// event.
-		if (e.KeyValue == 37 || e.KeyValue == 39)
+		if (e.KeyValue == (int)Keys.Left || e.KeyValue == (int)Keys.Right)
 		{
 			e.Handled = true;
 		}

@@ -237,7 +237,7 @@ namespace ZENROTIX.Summary.Summary
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
 			ChangeFocus_ListBox(e, this.lstbSelectItem);
-			if (e.KeyValue == 37 || e.KeyValue == 39)
+			if (e.KeyValue == (int)Keys.Left || e.KeyValue == (int)Keys.Right)
 			{
 				e.Handled = true;
 			}

@@ -446,9 +446,9 @@ namespace ZENROTIX.Summary.Summary
 		{
 			//リストボックスにフォーカスの切り替えを行います。
 			this.ChangeFocus_ListBox(e, lstbSelectCh);
-			// The Left and Right arrow keys (37 and 39) are marked handled, but KeyBoadDown still
+			// The Left and Right arrow keys are marked handled, but KeyBoadDown still
 			// receives them.
-			if (e.KeyValue == 37 || e.KeyValue == 39) {
+			if (e.KeyValue == (int)Keys.Left || e.KeyValue == (int)Keys.Right) {
 				e.Handled = true;
 			}
 			this.KeyBoadDown(e);

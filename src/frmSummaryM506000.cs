@@ -1913,9 +1913,8 @@ namespace ZENROTIX.Summary.Summary
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            // Left (0x25) and Right (0x27) arrows move focus when the tab control does not already
-            // have it.
-            if (!this.tabTotal.Focused && ((e.KeyValue == 0x25) || (e.KeyValue == 0x27)))
+            // Left and Right arrows move focus when the tab control does not already have it.
+            if (!this.tabTotal.Focused && ((e.KeyValue == (int)Keys.Left) || (e.KeyValue == (int)Keys.Right)))
             {
                 // Dropping TabStop on these three controls makes SelectNextControl, which stops
                 // only at tab stops, pass over them and lets it reach tabTotal.
@@ -1927,13 +1926,12 @@ namespace ZENROTIX.Summary.Summary
             }
             if (this.cmbSelectItem.Focused)
             {
-                // PageUp (0x21) or Home (0x24) picks the first view. PageDown (0x22) or End (0x23)
-                // picks the last.
-                if ((e.KeyValue == 0x21) || (e.KeyValue == 0x24))
+                // PageUp or Home picks the first view. PageDown or End picks the last.
+                if ((e.KeyValue == (int)Keys.PageUp) || (e.KeyValue == (int)Keys.Home))
                 {
                     this.cmbSelectItem.Text = this.cmbSelectItem.Items[0].ToString();
                 }
-                else if ((e.KeyValue == 0x22) || (e.KeyValue == 0x23))
+                else if ((e.KeyValue == (int)Keys.PageDown) || (e.KeyValue == (int)Keys.End))
                 {
                     this.cmbSelectItem.Text = this.cmbSelectItem.Items[this.cmbSelectItem.Items.Count - 1].ToString();
                 }
