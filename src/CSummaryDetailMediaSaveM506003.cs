@@ -188,84 +188,84 @@ namespace ZENROTIX.Summary.Summary
             // summed in.
             this.initialize();
             this.m_CSummaryItemExtraction.setItem( this.m_cmedialist.ListSumaryItem );
-            List<CSummaryItem> list;
-            this.m_CSummaryItemExtraction.findItem(2, info.service, out list);
-            this.m_CSummaryItemExtraction.setItem( list );
-            this.m_CSummaryItemExtraction.findItem(3, info.medeiaType, out list);
-            this.m_CSummaryItemExtraction.setItem( list );
-            List<string> list2;
+            List<CSummaryItem> pairRows;
+            this.m_CSummaryItemExtraction.findItem(2, info.service, out pairRows);
+            this.m_CSummaryItemExtraction.setItem( pairRows );
+            this.m_CSummaryItemExtraction.findItem(3, info.medeiaType, out pairRows);
+            this.m_CSummaryItemExtraction.setItem( pairRows );
+            List<string> groupKeys;
             // Each distinct column 4 value selects one group of rows whose charges are added
             // together.
-            this.m_CSummaryItemExtraction.getIndexList(4, out list2);
-            for ( int i = 0; i < list2.Count; i++ )
+            this.m_CSummaryItemExtraction.getIndexList(4, out groupKeys);
+            for ( int i = 0; i < groupKeys.Count; i++ )
             {
                 // Any group at all means the base, media and image charges are shown.
                 this.m_DispType1 = true;
                 // Resets the item set to the pair-filtered rows, since the previous findItem call
                 // left it narrowed to another group.
-                this.m_CSummaryItemExtraction.setItem(list);
-                List<CSummaryItem> list3;
-                this.m_CSummaryItemExtraction.findItem(4, list2[i], out list3);
+                this.m_CSummaryItemExtraction.setItem(pairRows);
+                List<CSummaryItem> groupRows;
+                this.m_CSummaryItemExtraction.findItem(4, groupKeys[i], out groupRows);
                 // Each group must hold at least six rows in a fixed order: rows 0 and 1 base
                 // charge, 2 and 3 media, 4 and 5 image; column 5 is unit cost, 6 the count and 8
                 // the sales.
-                this.m_basePrice[0].unitCost = int.Parse(list3[0][5]);
+                this.m_basePrice[0].unitCost = int.Parse(groupRows[0][5]);
                 // Unit cost is overwritten by the last group, while count and sales accumulate.
                 // For example, counts 3 and 2 across two groups give 5.
-                this.m_basePrice[0].number = this.m_basePrice[0].number + int.Parse(list3[0][6]);
-                this.m_basePrice[0].sales = this.m_basePrice[0].sales + int.Parse(list3[0][8]);
-                this.m_basePrice[1].unitCost = int.Parse(list3[1][5]);
-                this.m_basePrice[1].number = this.m_basePrice[1].number + int.Parse(list3[1][6]);
-                this.m_basePrice[1].sales = this.m_basePrice[1].sales + int.Parse(list3[1][8]);
-                this.m_medeiaPrice[0].unitCost = int.Parse(list3[2][5]);
-                this.m_medeiaPrice[0].number = this.m_medeiaPrice[0].number + int.Parse(list3[2][6]);
-                this.m_medeiaPrice[0].sales = this.m_medeiaPrice[0].sales + int.Parse(list3[2][8]);
-                this.m_medeiaPrice[1].unitCost = int.Parse(list3[3][5]);
-                this.m_medeiaPrice[1].number = this.m_medeiaPrice[1].number + int.Parse(list3[3][6]);
-                this.m_medeiaPrice[1].sales = this.m_medeiaPrice[1].sales + int.Parse(list3[3][8]);
-                this.m_imagePrice[0].unitCost = int.Parse(list3[4][5]);
-                this.m_imagePrice[0].number = this.m_imagePrice[0].number + int.Parse(list3[4][6]);
-                this.m_imagePrice[0].sales = this.m_imagePrice[0].sales + int.Parse(list3[4][8]);
-                this.m_imagePrice[1].unitCost = int.Parse(list3[5][5]);
-                this.m_imagePrice[1].number = this.m_imagePrice[1].number + int.Parse(list3[5][6]);
-                this.m_imagePrice[1].sales = this.m_imagePrice[1].sales + int.Parse(list3[5][8]);
+                this.m_basePrice[0].number = this.m_basePrice[0].number + int.Parse(groupRows[0][6]);
+                this.m_basePrice[0].sales = this.m_basePrice[0].sales + int.Parse(groupRows[0][8]);
+                this.m_basePrice[1].unitCost = int.Parse(groupRows[1][5]);
+                this.m_basePrice[1].number = this.m_basePrice[1].number + int.Parse(groupRows[1][6]);
+                this.m_basePrice[1].sales = this.m_basePrice[1].sales + int.Parse(groupRows[1][8]);
+                this.m_medeiaPrice[0].unitCost = int.Parse(groupRows[2][5]);
+                this.m_medeiaPrice[0].number = this.m_medeiaPrice[0].number + int.Parse(groupRows[2][6]);
+                this.m_medeiaPrice[0].sales = this.m_medeiaPrice[0].sales + int.Parse(groupRows[2][8]);
+                this.m_medeiaPrice[1].unitCost = int.Parse(groupRows[3][5]);
+                this.m_medeiaPrice[1].number = this.m_medeiaPrice[1].number + int.Parse(groupRows[3][6]);
+                this.m_medeiaPrice[1].sales = this.m_medeiaPrice[1].sales + int.Parse(groupRows[3][8]);
+                this.m_imagePrice[0].unitCost = int.Parse(groupRows[4][5]);
+                this.m_imagePrice[0].number = this.m_imagePrice[0].number + int.Parse(groupRows[4][6]);
+                this.m_imagePrice[0].sales = this.m_imagePrice[0].sales + int.Parse(groupRows[4][8]);
+                this.m_imagePrice[1].unitCost = int.Parse(groupRows[5][5]);
+                this.m_imagePrice[1].number = this.m_imagePrice[1].number + int.Parse(groupRows[5][6]);
+                this.m_imagePrice[1].sales = this.m_imagePrice[1].sales + int.Parse(groupRows[5][8]);
                 // Column 4 of the first row picks the extra charges; "2" means rows 6 to 9 hold PC
                 // and video CD charges, so the group needs ten rows.
-                if (list3[0][4] == "2")
+                if (groupRows[0][4] == "2")
                 {
                     this.m_DispType2 = true;
-                    this.m_PCPrice[0].unitCost = int.Parse(list3[6][5]);
-                    this.m_PCPrice[0].number = this.m_PCPrice[0].number + int.Parse(list3[6][6]);
-                    this.m_PCPrice[0].sales = this.m_PCPrice[0].sales + int.Parse(list3[6][8]);
-                    this.m_PCPrice[1].unitCost = int.Parse(list3[7][5]);
-                    this.m_PCPrice[1].number = this.m_PCPrice[1].number + int.Parse(list3[7][6]);
-                    this.m_PCPrice[1].sales = this.m_PCPrice[1].sales + int.Parse(list3[7][8]);
-                    this.m_VCDPrice[0].unitCost = int.Parse(list3[8][5]);
-                    this.m_VCDPrice[0].number = this.m_VCDPrice[0].number + int.Parse(list3[8][6]);
-                    this.m_VCDPrice[0].sales = this.m_VCDPrice[0].sales + int.Parse(list3[8][8]);
-                    this.m_VCDPrice[1].unitCost = int.Parse(list3[9][5]);
-                    this.m_VCDPrice[1].number = this.m_VCDPrice[1].number + int.Parse(list3[9][6]);
-                    this.m_VCDPrice[1].sales = this.m_VCDPrice[1].sales + int.Parse(list3[9][8]);
+                    this.m_PCPrice[0].unitCost = int.Parse(groupRows[6][5]);
+                    this.m_PCPrice[0].number = this.m_PCPrice[0].number + int.Parse(groupRows[6][6]);
+                    this.m_PCPrice[0].sales = this.m_PCPrice[0].sales + int.Parse(groupRows[6][8]);
+                    this.m_PCPrice[1].unitCost = int.Parse(groupRows[7][5]);
+                    this.m_PCPrice[1].number = this.m_PCPrice[1].number + int.Parse(groupRows[7][6]);
+                    this.m_PCPrice[1].sales = this.m_PCPrice[1].sales + int.Parse(groupRows[7][8]);
+                    this.m_VCDPrice[0].unitCost = int.Parse(groupRows[8][5]);
+                    this.m_VCDPrice[0].number = this.m_VCDPrice[0].number + int.Parse(groupRows[8][6]);
+                    this.m_VCDPrice[0].sales = this.m_VCDPrice[0].sales + int.Parse(groupRows[8][8]);
+                    this.m_VCDPrice[1].unitCost = int.Parse(groupRows[9][5]);
+                    this.m_VCDPrice[1].number = this.m_VCDPrice[1].number + int.Parse(groupRows[9][6]);
+                    this.m_VCDPrice[1].sales = this.m_VCDPrice[1].sales + int.Parse(groupRows[9][8]);
                 }
                 // With "3", rows 6 to 9 hold PC and DVD charges instead, so the same row positions
                 // feed DVD totals.
-                if (list3[0][4] == "3")
+                if (groupRows[0][4] == "3")
                 {
                     this.m_DispType3 = true;
                     // PC totals are shared by both kinds, so a selection mixing "2" and "3" groups
                     // sums PC charges from both.
-                    this.m_PCPrice[0].unitCost = int.Parse(list3[6][5]);
-                    this.m_PCPrice[0].number = this.m_PCPrice[0].number + int.Parse(list3[6][6]);
-                    this.m_PCPrice[0].sales = this.m_PCPrice[0].sales + int.Parse(list3[6][8]);
-                    this.m_PCPrice[1].unitCost = int.Parse(list3[7][5]);
-                    this.m_PCPrice[1].number = this.m_PCPrice[1].number + int.Parse(list3[7][6]);
-                    this.m_PCPrice[1].sales = this.m_PCPrice[1].sales + int.Parse(list3[7][8]);
-                    this.m_DVDPrice[0].unitCost = int.Parse(list3[8][5]);
-                    this.m_DVDPrice[0].number = this.m_DVDPrice[0].number + int.Parse(list3[8][6]);
-                    this.m_DVDPrice[0].sales = this.m_DVDPrice[0].sales + int.Parse(list3[8][8]);
-                    this.m_DVDPrice[1].unitCost = int.Parse(list3[9][5]);
-                    this.m_DVDPrice[1].number = this.m_DVDPrice[1].number + int.Parse(list3[9][6]);
-                    this.m_DVDPrice[1].sales = this.m_DVDPrice[1].sales + int.Parse(list3[9][8]);
+                    this.m_PCPrice[0].unitCost = int.Parse(groupRows[6][5]);
+                    this.m_PCPrice[0].number = this.m_PCPrice[0].number + int.Parse(groupRows[6][6]);
+                    this.m_PCPrice[0].sales = this.m_PCPrice[0].sales + int.Parse(groupRows[6][8]);
+                    this.m_PCPrice[1].unitCost = int.Parse(groupRows[7][5]);
+                    this.m_PCPrice[1].number = this.m_PCPrice[1].number + int.Parse(groupRows[7][6]);
+                    this.m_PCPrice[1].sales = this.m_PCPrice[1].sales + int.Parse(groupRows[7][8]);
+                    this.m_DVDPrice[0].unitCost = int.Parse(groupRows[8][5]);
+                    this.m_DVDPrice[0].number = this.m_DVDPrice[0].number + int.Parse(groupRows[8][6]);
+                    this.m_DVDPrice[0].sales = this.m_DVDPrice[0].sales + int.Parse(groupRows[8][8]);
+                    this.m_DVDPrice[1].unitCost = int.Parse(groupRows[9][5]);
+                    this.m_DVDPrice[1].number = this.m_DVDPrice[1].number + int.Parse(groupRows[9][6]);
+                    this.m_DVDPrice[1].sales = this.m_DVDPrice[1].sales + int.Parse(groupRows[9][8]);
                 }
             }
         }

@@ -1095,7 +1095,7 @@ namespace ZENROTIX.Summary.Summary
                 this.ChangeVisible(this.grpFilmDevelopmentNum, false);
                 this.grpFilmDevelopmentNum.Visible = false;
             }
-            this.grpFilmDevelopmentNum.Text = CMSGINIFile.getMessage(0x149f);
+            this.grpFilmDevelopmentNum.Text = CMSGINIFile.getMessage(5279);
             this.lblFilmNum1.Text = CMSGINIFile.getMessage(41323);
             this.lblFilmNum2.Text = CMSGINIFile.getMessage(41324);
             this.lblFilmNum3.Text = CMSGINIFile.getMessage(41325);
@@ -1103,7 +1103,7 @@ namespace ZENROTIX.Summary.Summary
             this.lblFilmNum5.Text = CMSGINIFile.getMessage(41327);
             this.lblFilmNum6.Text = CMSGINIFile.getMessage(41328);
             this.lblFilmNum7.Text = CMSGINIFile.getMessage(41329);
-            this.lblFilmNum8.Text = CMSGINIFile.getMessage(0xbcb);
+            this.lblFilmNum8.Text = CMSGINIFile.getMessage(3019);
             this.lblWriteTypeSum.Text = CMSGINIFile.getMessage(6396);
             this.clmWriteType.Text = CMSGINIFile.getMessage(41333);
             this.clmShipNum2.Text = CMSGINIFile.getMessage(3238);
@@ -1169,7 +1169,7 @@ namespace ZENROTIX.Summary.Summary
                         // screen; No clears the flag.
                         case keyBtnNumber.BTN9:
                         {
-                            SummaryMessageBox box = new SummaryMessageBox(base.GetWindowTitle(this, false), CMSGINIFile.getMessage(4906), eNkcMessageBoxButtonType.YES_NO, CMSGINIFile.getMessage(0xbb8));
+                            SummaryMessageBox box = new SummaryMessageBox(base.GetWindowTitle(this, false), CMSGINIFile.getMessage(4906), eNkcMessageBoxButtonType.YES_NO, CMSGINIFile.getMessage(3000));
                             if (box.ShowDialog() == DialogResult.Yes)
                             {
                                 CSingleton.COperationInfoInatance.DAILYTOTAL_DELETE = true;
@@ -1248,94 +1248,94 @@ namespace ZENROTIX.Summary.Summary
 
         private void ShowPrintSumEachInputMedia()
         {
-            List<CSummaryItem> list;
-            List<CSummaryItem> list2;
-            List<string> list3;
-            List<string> list4;
+            List<CSummaryItem> mediaRows;
+            List<CSummaryItem> kindRows;
+            List<string> mediaCodes;
+            List<string> kindCodes;
             string[] item;
             long[,] matrix;
-            string[] strArray2;
+            string[] kindNames;
             try
             {
                 // The extractor keeps state: setItem sets the rows that findItem and sum work on,
                 // so every pass resets it to the full print list before filtering again.
                 this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CPrintList_1.ListSumaryItem);
-                list3 = new List<string>();
+                mediaCodes = new List<string>();
                 // Column 4 values group the print rows by input media. Column 5 values are
                 // collected over the whole list and become the kind lines under each group.
-                this.m_CSummaryItemExtraction.getIndexListAvoidOverlap(4, out list3);
-                this.AscendingSort_List(ref list3);
-                list4 = new List<string>();
-                this.m_CSummaryItemExtraction.getIndexListAvoidOverlap(5, out list4);
-                this.AscendingSort_List(ref list4);
-                list = new List<CSummaryItem>();
-                list2 = new List<CSummaryItem>();
-                for (int i = 0; i < list3.Count; i++)
+                this.m_CSummaryItemExtraction.getIndexListAvoidOverlap(4, out mediaCodes);
+                this.AscendingSort_List(ref mediaCodes);
+                kindCodes = new List<string>();
+                this.m_CSummaryItemExtraction.getIndexListAvoidOverlap(5, out kindCodes);
+                this.AscendingSort_List(ref kindCodes);
+                mediaRows = new List<CSummaryItem>();
+                kindRows = new List<CSummaryItem>();
+                for (int i = 0; i < mediaCodes.Count; i++)
                 {
                     item = new string[4];
                     this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CPrintList_1.ListSumaryItem);
-                    this.m_CSummaryItemExtraction.findItem(4, list3[i], out list);
-                    if (list.Count != 0)
+                    this.m_CSummaryItemExtraction.findItem(4, mediaCodes[i], out mediaRows);
+                    if (mediaRows.Count != 0)
                     {
                         // The group header is the input media name looked up from the row's [3]
                         // field. An unknown code gives an empty header.
-                        item[0] = this.ExtractListInfo(this.m_CTotalCSV.inputMediaList_s1.ListSumaryItem, list[0][3]);
+                        item[0] = this.ExtractListInfo(this.m_CTotalCSV.inputMediaList_s1.ListSumaryItem, mediaRows[0][3]);
                         this.lstvPrintSum.Items.Add(new ListViewItem(item));
                         // Each slot holds the ship, dispose and sale sums for one kind code. -1
                         // marks a slot that received no rows, so a real total of zero can still be
                         // told apart from a missing kind.
-                        matrix = new long[list4.Count, 3];
-                        for (int j = 0; j < list4.Count; j++)
+                        matrix = new long[kindCodes.Count, 3];
+                        for (int j = 0; j < kindCodes.Count; j++)
                         {
                             for (int k = 0; k < 3; k++)
                             {
                                 matrix[j, k] = -1L;
                             }
                         }
-                        strArray2 = new string[list4.Count];
-                        for (int m = 0; m < list4.Count; m++)
+                        kindNames = new string[kindCodes.Count];
+                        for (int m = 0; m < kindCodes.Count; m++)
                         {
-                            this.m_CSummaryItemExtraction.setItem(list);
-                            this.m_CSummaryItemExtraction.findItem(5, list4[m], out list2);
-                            if (list2.Count != 0)
+                            this.m_CSummaryItemExtraction.setItem(mediaRows);
+                            this.m_CSummaryItemExtraction.findItem(5, kindCodes[m], out kindRows);
+                            if (kindRows.Count != 0)
                             {
-                                this.m_CSummaryItemExtraction.setItem(list2);
-                                strArray2[m] = this.ExtractListInfo(this.m_CTotalCSV.kindList_s2.ListSumaryItem, list2[0][4]);
-                                int num4 = m;
+                                this.m_CSummaryItemExtraction.setItem(kindRows);
+                                kindNames[m] = this.ExtractListInfo(this.m_CTotalCSV.kindList_s2.ListSumaryItem, kindRows[0][4]);
+                                int savedIndex = m;
                                 // Kind codes 4, 5, 6 and 7 are added into slot 0, the slot of the
-                                // lowest kind code. m is borrowed for this and restored at 1281.
+                                // lowest kind code. m is borrowed for this and restored below.
                                 // Their own slots stay at -1, so they never get lines of their
                                 // own.
-                                if ((int.Parse(list4[m]) == 4) || ((int.Parse(list4[m]) == 5) || ((int.Parse(list4[m]) == 6) || (int.Parse(list4[m]) == 7))))
+                                if ((int.Parse(kindCodes[m]) == 4) || ((int.Parse(kindCodes[m]) == 5) || ((int.Parse(kindCodes[m]) == 6) || (int.Parse(kindCodes[m]) == 7))))
                                 {
                                     m = 0;
                                 }
                                 for (int n = 0; n < 3; n++)
                                 {
-                                    long num5;
+                                    long total;
                                     // Columns 8, 9 and 10 give ship count, dispose count and sale,
                                     // the same columns ShowPrintAllSum totals. Only the sale goes
                                     // through decimal formatting.
-                                    this.m_CSummaryItemExtraction.sum(n + 8, out num5);
+                                    this.m_CSummaryItemExtraction.sum(n + 8, out total);
                                     if (matrix[m, n] < 0L)
                                     {
-                                        matrix[m, n] = num5;
+                                        matrix[m, n] = total;
                                     }
                                     else
                                     {
-                                        matrix[m, n] += num5;
+                                        matrix[m, n] += total;
                                     }
                                 }
-                                m = num4;
+                                m = savedIndex;
                             }
                         }
-                        for (int mm = 0; mm < list4.Count; mm++)
+                        for (int mm = 0; mm < kindCodes.Count; mm++)
                         {
-                            if (strArray2[mm] != null)
+                            if (kindNames[mm] != null)
                             {
                                 // item is reused for every line of this group. Cells 1 to 3 are
                                 // rewritten only for filled slots, and only those slots are added.
-                                item[0] = "   " + strArray2[mm];
+                                item[0] = "   " + kindNames[mm];
                             }
                             for (int nn = 0; nn < 3; nn++)
                             {
@@ -1354,7 +1354,7 @@ namespace ZENROTIX.Summary.Summary
                             // A kind line is added only when it has a name and all three sums were
                             // filled. A slot that received added sums, but whose own code had no
                             // rows in this group, has no name and is skipped.
-                            if (((strArray2[mm] != null) && (matrix[mm, 0] >= 0L)) && ((matrix[mm, 1] >= 0L) && (matrix[mm, 2] >= 0L)))
+                            if (((kindNames[mm] != null) && (matrix[mm, 0] >= 0L)) && ((matrix[mm, 1] >= 0L) && (matrix[mm, 2] >= 0L)))
                             {
                                 this.lstvPrintSum.Items.Add(new ListViewItem(item));
                             }
@@ -1372,64 +1372,64 @@ namespace ZENROTIX.Summary.Summary
 
         private void ShowPrintSumEachPrintCH()
         {
-            List<CSummaryItem> list;
+            List<CSummaryItem> channelRows;
             try
             {
-                List<string> list2 = new List<string>();
+                List<string> channelCodes = new List<string>();
                 this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CPrintList_1.ListSumaryItem);
                 // The column number is getSetRowInfo()[1].row plus one. An empty index list leaves
                 // the list blank and is only logged.
-                this.m_CSummaryItemExtraction.getIndexList(this.m_CTotalCSV.CPrintList_1.getSetRowInfo()[1].row + 1, out list2);
-                if (list2.Count == 0)
+                this.m_CSummaryItemExtraction.getIndexList(this.m_CTotalCSV.CPrintList_1.getSetRowInfo()[1].row + 1, out channelCodes);
+                if (channelCodes.Count == 0)
                 {
                     CSingleton.CLog.LogToMemory(CLog.LEVEL.LOG_INFO, "item is empty.(PrintList_1)");
                     return;
                 }
-                List<string> list3 = new List<string>();
-                this.m_CSummaryItemExtraction.getIndexListAvoidOverlap(5, out list3);
-                this.AscendingSort_List(ref list3);
-                list = new List<CSummaryItem>();
-                List<CSummaryItem> list4 = new List<CSummaryItem>();
-                for (int i = 0; i < list2.Count; i++)
+                List<string> kindCodes = new List<string>();
+                this.m_CSummaryItemExtraction.getIndexListAvoidOverlap(5, out kindCodes);
+                this.AscendingSort_List(ref kindCodes);
+                channelRows = new List<CSummaryItem>();
+                List<CSummaryItem> kindRows = new List<CSummaryItem>();
+                for (int i = 0; i < channelCodes.Count; i++)
                 {
                     this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CPrintList_1.ListSumaryItem);
-                    this.m_CSummaryItemExtraction.findItem(2, list2[i], out list);
+                    this.m_CSummaryItemExtraction.findItem(2, channelCodes[i], out channelRows);
                     // rgItems is shared by the header and all kind lines. The header has only its
                     // first cell set.
                     string[] rgItems = new string[4];
-                    // list[0] assumes every index from getIndexList matches at least one row;
+                    // channelRows[0] assumes every index from getIndexList matches at least one row;
                     // otherwise the catch ends the list. The header joins [1] and [2].
-                    rgItems[0] = list[0][1] + " " + list[0][2];
+                    rgItems[0] = channelRows[0][1] + " " + channelRows[0][2];
                     this.lstvPrintSum.Items.Add(new ListViewItem(rgItems));
-                    for (int j = 0; j < list3.Count; j++)
+                    for (int j = 0; j < kindCodes.Count; j++)
                     {
-                        this.m_CSummaryItemExtraction.setItem(list);
-                        this.m_CSummaryItemExtraction.findItem(5, list3[j], out list4);
-                        if (list4.Count != 0)
+                        this.m_CSummaryItemExtraction.setItem(channelRows);
+                        this.m_CSummaryItemExtraction.findItem(5, kindCodes[j], out kindRows);
+                        if (kindRows.Count != 0)
                         {
-                            this.m_CSummaryItemExtraction.setItem(list4);
-                            string str = this.ExtractListInfo(this.m_CTotalCSV.kindList_s2.ListSumaryItem, list4[0][4]);
+                            this.m_CSummaryItemExtraction.setItem(kindRows);
+                            string kindName = this.ExtractListInfo(this.m_CTotalCSV.kindList_s2.ListSumaryItem, kindRows[0][4]);
                             // A kind with no name in kindList_s2 is shown indented, with just its
                             // [5] value.
-                            if (str != "")
+                            if (kindName != "")
                             {
-                                rgItems[0] = str + " " + list4[0][5];
+                                rgItems[0] = kindName + " " + kindRows[0][5];
                             }
                             else
                             {
-                                rgItems[0] = "   " + list4[0][5];
+                                rgItems[0] = "   " + kindRows[0][5];
                             }
                             for (int k = 0; k < 3; k++)
                             {
-                                long num4;
-                                this.m_CSummaryItemExtraction.sum(k + 8, out num4);
+                                long total;
+                                this.m_CSummaryItemExtraction.sum(k + 8, out total);
                                 if (k == 2)
                                 {
-                                    rgItems[k + 1] = base.getDecimalPointString(num4.ToString());
+                                    rgItems[k + 1] = base.getDecimalPointString(total.ToString());
                                 }
                                 else
                                 {
-                                    rgItems[k + 1] = num4.ToString();
+                                    rgItems[k + 1] = total.ToString();
                                 }
                             }
                             this.lstvPrintSum.Items.Add(new ListViewItem(rgItems));
@@ -1451,15 +1451,15 @@ namespace ZENROTIX.Summary.Summary
             try
             {
                 this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CPrintList_1.ListSumaryItem);
-                long num;
-                this.m_CSummaryItemExtraction.sum(8, out num);
-                this.txtShipNum1.Text = num.ToString();
-                long num2;
-                this.m_CSummaryItemExtraction.sum(9, out num2);
-                this.txtDisposeNum1.Text = num2.ToString();
-                long num3;
-                this.m_CSummaryItemExtraction.sum(10, out num3);
-                this.txtSale1.Text = base.getDecimalPointString(num3.ToString());
+                long shipNum;
+                this.m_CSummaryItemExtraction.sum(8, out shipNum);
+                this.txtShipNum1.Text = shipNum.ToString();
+                long disposeNum;
+                this.m_CSummaryItemExtraction.sum(9, out disposeNum);
+                this.txtDisposeNum1.Text = disposeNum.ToString();
+                long sale;
+                this.m_CSummaryItemExtraction.sum(10, out sale);
+                this.txtSale1.Text = base.getDecimalPointString(sale.ToString());
             }
             catch
             {
@@ -1475,12 +1475,12 @@ namespace ZENROTIX.Summary.Summary
             try
             {
                 this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CIndexList_2.ListSumaryItem);
-                long num;
-                this.m_CSummaryItemExtraction.sum(6, out num);
-                this.txtDisposeNum2.Text = num.ToString();
-                long num2;
-                this.m_CSummaryItemExtraction.sum(7, out num2);
-                this.txtSale2.Text = base.getDecimalPointString(num2.ToString());
+                long disposeNum;
+                this.m_CSummaryItemExtraction.sum(6, out disposeNum);
+                this.txtDisposeNum2.Text = disposeNum.ToString();
+                long sale;
+                this.m_CSummaryItemExtraction.sum(7, out sale);
+                this.txtSale2.Text = base.getDecimalPointString(sale.ToString());
             }
             catch
             {
@@ -1490,144 +1490,141 @@ namespace ZENROTIX.Summary.Summary
 
         private void ShowMediaSum()
         {
-            int num;
-            List<string> list = new List<string>();
+            int groupIndex;
+            List<string> groupKeys = new List<string>();
             // These calls run before the try, so an exception from them is not caught here and
             // reaches the Load handler.
             this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CMediaList_3.ListSumaryItem);
-            this.m_CSummaryItemExtraction.getIndexList(this.m_CTotalCSV.CMediaList_3.getSetRowInfo()[1].row + 1, out list);
-            List<CSummaryItem> list2 = new List<CSummaryItem>();
-            List<CSummaryItem> list3 = new List<CSummaryItem>();
-            string[] strArray;
+            this.m_CSummaryItemExtraction.getIndexList(this.m_CTotalCSV.CMediaList_3.getSetRowInfo()[1].row + 1, out groupKeys);
+            List<CSummaryItem> groupRows = new List<CSummaryItem>();
+            List<CSummaryItem> mediaRows = new List<CSummaryItem>();
+            string[] rgItems;
             try
             {
-                for (num = 0; num < list.Count; num++)
+                for (groupIndex = 0; groupIndex < groupKeys.Count; groupIndex++)
                 {
                     this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CMediaList_3.ListSumaryItem);
-                    this.m_CSummaryItemExtraction.findItem(2, list[num], out list2);
-                    List<string> list4 = new List<string>();
-                    this.m_CSummaryItemExtraction.getIndexListAvoidOverlap(3, out list4);
-                    this.AscendingSort_List(ref list4);
-                    for (int i = 0; i < list4.Count; i++)
+                    this.m_CSummaryItemExtraction.findItem(2, groupKeys[groupIndex], out groupRows);
+                    List<string> mediaCodes = new List<string>();
+                    this.m_CSummaryItemExtraction.getIndexListAvoidOverlap(3, out mediaCodes);
+                    this.AscendingSort_List(ref mediaCodes);
+                    for (int i = 0; i < mediaCodes.Count; i++)
                     {
-                        int num3;
-                        this.m_CSummaryItemExtraction.setItem(list2);
-                        this.m_CSummaryItemExtraction.findItem(3, list4[i], out list3);
-                        if (list3.Count != 0)
+                        int slot;
+                        this.m_CSummaryItemExtraction.setItem(groupRows);
+                        this.m_CSummaryItemExtraction.findItem(3, mediaCodes[i], out mediaRows);
+                        if (mediaRows.Count != 0)
                         {
-                            this.m_CSummaryItemExtraction.setItem(list3);
+                            this.m_CSummaryItemExtraction.setItem(mediaRows);
                             // There are four slots, one per line under the media header, labelled
                             // by messages 3370, 3371, 3372 and 6395. Each holds three sums from
                             // columns 7, 8 and 9, and -1 means the slot received nothing.
                             long[,] matrix = new long[4, 3];
-                            for (num3 = 0; num3 < 4; num3++)
+                            for (slot = 0; slot < 4; slot++)
                             {
                                 for (int j = 0; j < 3; j++)
                                 {
-                                    matrix[num3, j] = -1L;
+                                    matrix[slot, j] = -1L;
                                 }
                             }
-                            for (num3 = 0; num3 < 4; num3++)
+                            for (slot = 0; slot < 4; slot++)
                             {
-                                int num5;
-                                // Slot num3 starts at row num3*2 and steps 6 rows. The branches
+                                int row;
+                                // Each slot starts at row slot*2 and steps 6 rows. The branches
                                 // that add 4 make that step 10. Example: slot 1 reads row 2, then
                                 // row 8, or row 12 if the pass at row 2 added 4.
-                                for (num5 = num3 * 2; num5 < list3.Count; num5 += 6)
+                                for (row = slot * 2; row < mediaRows.Count; row += 6)
                                 {
-                                    int num6;
-                                    int num7;
-                                    long num8;
-                                    int num9;
-                                    long num10;
-                                    if (num3 == 3)
+                                    int column;
+                                    long total;
+                                    if (slot == 3)
                                     {
                                         // Slot 3 starts at row 6 and tests column 4 of the row
                                         // before it. Only when that value is not 1 does it sum
-                                        // from num5+1 with a count of 4 and move 4 further.
-                                        if (int.Parse(list3[num5 - 1][4]) != 1)
+                                        // from row+1 with a count of 4 and move 4 further.
+                                        if (int.Parse(mediaRows[row - 1][4]) != 1)
                                         {
-                                            for (num9 = 0; num9 < 3; num9++)
+                                            for (column = 0; column < 3; column++)
                                             {
-                                                this.m_CSummaryItemExtraction.sum(num9 + 7, num5 + 1, 4, out num10);
-                                                if (matrix[num3, num9] < 0L)
+                                                this.m_CSummaryItemExtraction.sum(column + 7, row + 1, 4, out total);
+                                                if (matrix[slot, column] < 0L)
                                                 {
-                                                    matrix[num3, num9] = num10;
+                                                    matrix[slot, column] = total;
                                                 }
                                                 else
                                                 {
-                                                    matrix[num3, num9] += num10;
+                                                    matrix[slot, column] += total;
                                                 }
                                             }
-                                            num5 += 4;
+                                            row += 4;
                                         }
                                         continue;
                                     }
                                     // When column 4 is 1 the step stays 6. Any other value sums
                                     // the same way but steps 10.
-                                    if (int.Parse(list3[num5][4]) == 1)
+                                    if (int.Parse(mediaRows[row][4]) == 1)
                                     {
-                                        for (num7 = 0; num7 < 3; num7++)
+                                        for (column = 0; column < 3; column++)
                                         {
-                                            this.m_CSummaryItemExtraction.sum(num7 + 7, num5 + 1, 2, out num8);
-                                            if (matrix[num3, num7] < 0L)
+                                            this.m_CSummaryItemExtraction.sum(column + 7, row + 1, 2, out total);
+                                            if (matrix[slot, column] < 0L)
                                             {
-                                                matrix[num3, num7] = num8;
+                                                matrix[slot, column] = total;
                                             }
                                             else
                                             {
-                                                matrix[num3, num7] += num8;
+                                                matrix[slot, column] += total;
                                             }
                                         }
                                         continue;
                                     }
-                                    for (num6 = 0; num6 < 3; num6++)
+                                    for (column = 0; column < 3; column++)
                                     {
-                                        this.m_CSummaryItemExtraction.sum(num6 + 7, num5 + 1, 2, out num8);
-                                        if (matrix[num3, num6] < 0L)
+                                        this.m_CSummaryItemExtraction.sum(column + 7, row + 1, 2, out total);
+                                        if (matrix[slot, column] < 0L)
                                         {
-                                            matrix[num3, num6] = num8;
+                                            matrix[slot, column] = total;
                                         }
                                         else
                                         {
-                                            matrix[num3, num6] += num8;
+                                            matrix[slot, column] += total;
                                         }
                                     }
-                                    num5 += 4;
+                                    row += 4;
                                 }
                             }
-                            strArray = new string[3];
-                            string str = this.ExtractListInfo(this.m_CTotalCSV.outMedeiaList_s5.ListSumaryItem, list3[0][2]);
+                            rgItems = new string[3];
+                            string mediaName = this.ExtractListInfo(this.m_CTotalCSV.outMedeiaList_s5.ListSumaryItem, mediaRows[0][2]);
                             // The header is the group key from [1], a hyphen, and the output media
                             // name looked up from [2].
-                            strArray[0] = list3[0][1] + "-" + str;
-                            this.lstvMediaSum.Items.Add(new ListViewItem(strArray));
-                            for (num3 = 0; num3 < 4; num3++)
+                            rgItems[0] = mediaRows[0][1] + "-" + mediaName;
+                            this.lstvMediaSum.Items.Add(new ListViewItem(rgItems));
+                            for (slot = 0; slot < 4; slot++)
                             {
-                                if (num3 == 0)
+                                if (slot == 0)
                                 {
-                                    strArray[0] = "  " + CMSGINIFile.getMessage(3370);
+                                    rgItems[0] = "  " + CMSGINIFile.getMessage(3370);
                                 }
-                                else if (num3 == 1)
+                                else if (slot == 1)
                                 {
-                                    strArray[0] = "  " + CMSGINIFile.getMessage(3371);
+                                    rgItems[0] = "  " + CMSGINIFile.getMessage(3371);
                                 }
-                                else if (num3 == 2)
+                                else if (slot == 2)
                                 {
-                                    strArray[0] = "  " + CMSGINIFile.getMessage(3372);
+                                    rgItems[0] = "  " + CMSGINIFile.getMessage(3372);
                                 }
                                 else
                                 {
-                                    strArray[0] = "  " + CMSGINIFile.getMessage(6395);
+                                    rgItems[0] = "  " + CMSGINIFile.getMessage(6395);
                                 }
-                                strArray[1] = matrix[num3, 1].ToString();
-                                strArray[2] = base.getDecimalPointString(matrix[num3, 2].ToString());
+                                rgItems[1] = matrix[slot, 1].ToString();
+                                rgItems[2] = base.getDecimalPointString(matrix[slot, 2].ToString());
                                 // Only the sums from columns 8 and 9 are shown. A slot is listed
                                 // only when both were filled, so a media without a given charge
                                 // shows no line for it.
-                                if ((matrix[num3, 1] >= 0L) && (matrix[num3, 2] >= 0L))
+                                if ((matrix[slot, 1] >= 0L) && (matrix[slot, 2] >= 0L))
                                 {
-                                    this.lstvMediaSum.Items.Add(new ListViewItem(strArray));
+                                    this.lstvMediaSum.Items.Add(new ListViewItem(rgItems));
                                 }
                             }
                         }
@@ -1643,35 +1640,35 @@ namespace ZENROTIX.Summary.Summary
         private void ShowMediaCopySum()
         {
             // These calls run before the try, so an exception from them is not caught here.
-            List<string> list = new List<string>();
+            List<string> groupKeys = new List<string>();
             this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CMediaCopyList_4.ListSumaryItem);
-            this.m_CSummaryItemExtraction.getIndexList(2, out list);
-            List<string> list2 = new List<string>();
-            List<CSummaryItem> list3 = new List<CSummaryItem>();
-            List<CSummaryItem> list4 = new List<CSummaryItem>();
+            this.m_CSummaryItemExtraction.getIndexList(2, out groupKeys);
+            List<string> mediaCodes = new List<string>();
+            List<CSummaryItem> mediaRows = new List<CSummaryItem>();
+            List<CSummaryItem> groupRows = new List<CSummaryItem>();
             try
             {
-                long num = 0L;
-                long num2 = 0L;
-                long num3 = 0L;
-                long num4 = 0L;
-                for (int i = 0; i < list.Count; i++)
+                long basicDisposeNum = 0L;
+                long mediaDisposeNum = 0L;
+                long basicSale = 0L;
+                long mediaSale = 0L;
+                for (int i = 0; i < groupKeys.Count; i++)
                 {
                     this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CMediaCopyList_4.ListSumaryItem);
-                    this.m_CSummaryItemExtraction.findItem(2, list[i], out list4);
-                    this.m_CSummaryItemExtraction.setItem(list4);
-                    this.m_CSummaryItemExtraction.getIndexList(3, out list2);
-                    for (int j = 0; j < list2.Count; j++)
+                    this.m_CSummaryItemExtraction.findItem(2, groupKeys[i], out groupRows);
+                    this.m_CSummaryItemExtraction.setItem(groupRows);
+                    this.m_CSummaryItemExtraction.getIndexList(3, out mediaCodes);
+                    for (int j = 0; j < mediaCodes.Count; j++)
                     {
-                        this.m_CSummaryItemExtraction.setItem(list4);
-                        this.m_CSummaryItemExtraction.findItem(3, list2[j], out list3);
-                        this.m_CSummaryItemExtraction.setItem(list3);
+                        this.m_CSummaryItemExtraction.setItem(groupRows);
+                        this.m_CSummaryItemExtraction.findItem(3, mediaCodes[j], out mediaRows);
+                        this.m_CSummaryItemExtraction.setItem(mediaRows);
                         // Rows come in pairs. Only the first row of each pair is tested, and the
                         // sums start at k+1 with a count of 2.
-                        for (int k = 0; k < list3.Count; k += 2)
+                        for (int k = 0; k < mediaRows.Count; k += 2)
                         {
                             // Pairs whose [3] field is not "1" add nothing to either total.
-                            if (list3[k][3] == "1")
+                            if (mediaRows[k][3] == "1")
                             {
                                 // The first pair of each group goes to the basic charge totals
                                 // (txtDisposeNum3, txtSale3). Every later pair goes to the media
@@ -1679,30 +1676,30 @@ namespace ZENROTIX.Summary.Summary
                                 // six rows adds pair 0 to basic, and pairs 2 and 4 to media.
                                 if (k == 0)
                                 {
-                                    long num5;
-                                    this.m_CSummaryItemExtraction.sum(7, k + 1, 2, out num5);
-                                    num += num5;
-                                    long num6;
-                                    this.m_CSummaryItemExtraction.sum(8, k + 1, 2, out num6);
-                                    num3 += num6;
+                                    long disposeNum;
+                                    this.m_CSummaryItemExtraction.sum(7, k + 1, 2, out disposeNum);
+                                    basicDisposeNum += disposeNum;
+                                    long sale;
+                                    this.m_CSummaryItemExtraction.sum(8, k + 1, 2, out sale);
+                                    basicSale += sale;
                                 }
                                 else
                                 {
-                                    long num7;
-                                    this.m_CSummaryItemExtraction.sum(7, k + 1, 2, out num7);
-                                    num2 += num7;
-                                    long num8;
-                                    this.m_CSummaryItemExtraction.sum(8, k + 1, 2, out num8);
-                                    num4 += num8;
+                                    long disposeNum;
+                                    this.m_CSummaryItemExtraction.sum(7, k + 1, 2, out disposeNum);
+                                    mediaDisposeNum += disposeNum;
+                                    long sale;
+                                    this.m_CSummaryItemExtraction.sum(8, k + 1, 2, out sale);
+                                    mediaSale += sale;
                                 }
                             }
                         }
                     }
                 }
-                this.txtDisposeNum3.Text = num.ToString();
-                this.txtSale3.Text = base.getDecimalPointString(num3.ToString());
-                this.txtDisposeNum4.Text = num2.ToString();
-                this.txtSale4.Text = base.getDecimalPointString(num4.ToString());
+                this.txtDisposeNum3.Text = basicDisposeNum.ToString();
+                this.txtSale3.Text = base.getDecimalPointString(basicSale.ToString());
+                this.txtDisposeNum4.Text = mediaDisposeNum.ToString();
+                this.txtSale4.Text = base.getDecimalPointString(mediaSale.ToString());
             }
             catch
             {
@@ -1728,80 +1725,80 @@ namespace ZENROTIX.Summary.Summary
 
         private void ShowInputMediaSum()
         {
-            List<string> list = new List<string>();
+            List<string> groupKeys = new List<string>();
             this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CInputMediaList_6.ListSumaryItem);
-            this.m_CSummaryItemExtraction.getIndexList(this.m_CTotalCSV.CInputMediaList_6.getSetRowInfo()[1].row + 1, out list);
-            List<CSummaryItem> list2 = new List<CSummaryItem>();
+            this.m_CSummaryItemExtraction.getIndexList(this.m_CTotalCSV.CInputMediaList_6.getSetRowInfo()[1].row + 1, out groupKeys);
+            List<CSummaryItem> groupRows = new List<CSummaryItem>();
             // These are the suffixes for the first four blocks of a group whose flag is "1".
-            string[] item = new string[] { "135", "120", "110", "240" };
-            string[] strArray2;
+            string[] sizeSuffixes = new string[] { "135", "120", "110", "240" };
+            string[] rgItems;
             try
             {
-                for (int i = 0; i < list.Count; i++)
+                for (int i = 0; i < groupKeys.Count; i++)
                 {
                     this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CInputMediaList_6.ListSumaryItem);
-                    this.m_CSummaryItemExtraction.findItem(2, list[i], out list2);
-                    this.m_CSummaryItemExtraction.setItem(list2);
+                    this.m_CSummaryItemExtraction.findItem(2, groupKeys[i], out groupRows);
+                    this.m_CSummaryItemExtraction.setItem(groupRows);
                     // Each group is read in blocks of six rows, and each block gets its own header
                     // line.
-                    for (int j = 0; j < list2.Count; j += 6)
+                    for (int j = 0; j < groupRows.Count; j += 6)
                     {
-                        strArray2 = new string[3];
-                        string str = this.ExtractListInfo(this.m_CTotalCSV.inputMediaList_s1.ListSumaryItem, list2[j][1]);
+                        rgItems = new string[3];
+                        string mediaName = this.ExtractListInfo(this.m_CTotalCSV.inputMediaList_s1.ListSumaryItem, groupRows[j][1]);
                         // The flag comes from the group's first row, not from the block. When it
-                        // is "1", the block number picks a suffix from item: block 0 gets 135 and
-                        // block 3 gets 240. A fifth block (row 24 on) has no suffix and throws,
-                        // which ends the list.
-                        if (list2[0][2] == "1")
+                        // is "1", the block number picks a suffix from sizeSuffixes: block 0 gets
+                        // 135 and block 3 gets 240. A fifth block (row 24 on) has no suffix and
+                        // throws, which ends the list.
+                        if (groupRows[0][2] == "1")
                         {
-                            strArray2[0] = str + item[j / 6];
+                            rgItems[0] = mediaName + sizeSuffixes[j / 6];
                         }
                         else
                         {
-                            strArray2[0] = str;
+                            rgItems[0] = mediaName;
                         }
-                        this.lstvMediaExtraSum.Items.Add(new ListViewItem(strArray2));
-                        // The last block may be short, so k < list2.Count stops at the end of the
+                        this.lstvMediaExtraSum.Items.Add(new ListViewItem(rgItems));
+                        // The last block may be short, so k < groupRows.Count stops at the end of the
                         // group.
                         for (int k = j; k < (j + 6); k++)
                         {
-                            if (k < list2.Count)
+                            if (k < groupRows.Count)
                             {
                                 // With flag 1 or 2, block positions 0, 2 and 4 get labels 41330,
                                 // 41331 and 41332. Odd positions get label 2254 with a deeper
                                 // indent. Any other flag leaves the label blank.
-                                if ((list2[0][2] == "1") || (list2[0][2] == "2"))
+                                if ((groupRows[0][2] == "1") || (groupRows[0][2] == "2"))
                                 {
                                     if ((k % 6) == 0)
                                     {
-                                        strArray2[0] = "       " + CMSGINIFile.getMessage(41330);
+                                        rgItems[0] = "       " + CMSGINIFile.getMessage(41330);
                                     }
                                     else if ((k % 6) == 2)
                                     {
-                                        strArray2[0] = "       " + CMSGINIFile.getMessage(41331);
+                                        rgItems[0] = "       " + CMSGINIFile.getMessage(41331);
                                     }
                                     else if ((k % 6) == 4)
                                     {
-                                        strArray2[0] = "       " + CMSGINIFile.getMessage(41332);
+                                        rgItems[0] = "       " + CMSGINIFile.getMessage(41332);
                                     }
                                     else if ((k % 2) == 1)
                                     {
-                                        strArray2[0] = "          " + CMSGINIFile.getMessage(2254);
+                                        rgItems[0] = "          " + CMSGINIFile.getMessage(2254);
                                     }
                                     else
                                     {
-                                        strArray2[0] = "";
+                                        rgItems[0] = "";
                                     }
                                 }
                                 else
                                 {
-                                    strArray2[0] = "";
+                                    rgItems[0] = "";
                                 }
                                 // [5] is the count and [6] the sale; only the sale gets decimal
                                 // formatting.
-                                strArray2[1] = list2[k][5];
-                                strArray2[2] = base.getDecimalPointString(list2[k][6]);
-                                this.lstvMediaExtraSum.Items.Add(new ListViewItem(strArray2));
+                                rgItems[1] = groupRows[k][5];
+                                rgItems[2] = base.getDecimalPointString(groupRows[k][6]);
+                                this.lstvMediaExtraSum.Items.Add(new ListViewItem(rgItems));
                             }
                         }
                     }
@@ -1821,12 +1818,12 @@ namespace ZENROTIX.Summary.Summary
             try
             {
                 this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CInputMediaList_6.ListSumaryItem);
-                long num;
-                this.m_CSummaryItemExtraction.sum(6, out num);
-                this.txtDisposeNum5.Text = num.ToString();
-                long num2;
-                this.m_CSummaryItemExtraction.sum(7, out num2);
-                this.txtSale5.Text = base.getDecimalPointString(num2.ToString());
+                long disposeNum;
+                this.m_CSummaryItemExtraction.sum(6, out disposeNum);
+                this.txtDisposeNum5.Text = disposeNum.ToString();
+                long sale;
+                this.m_CSummaryItemExtraction.sum(7, out sale);
+                this.txtSale5.Text = base.getDecimalPointString(sale.ToString());
             }
             catch
             {
@@ -1860,21 +1857,21 @@ namespace ZENROTIX.Summary.Summary
         {
             try
             {
-                List<string> list = new List<string>();
+                List<string> writeTypeCodes = new List<string>();
                 this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CWritingTypeList_7.ListSumaryItem);
-                this.m_CSummaryItemExtraction.getIndexList(this.m_CTotalCSV.CWritingTypeList_7.getSetRowInfo()[1].row + 1, out list);
-                List<CSummaryItem> list2 = new List<CSummaryItem>();
-                for (int i = 0; i < list.Count; i++)
+                this.m_CSummaryItemExtraction.getIndexList(this.m_CTotalCSV.CWritingTypeList_7.getSetRowInfo()[1].row + 1, out writeTypeCodes);
+                List<CSummaryItem> writeTypeRows = new List<CSummaryItem>();
+                for (int i = 0; i < writeTypeCodes.Count; i++)
                 {
                     this.m_CSummaryItemExtraction.setItem(this.m_CTotalCSV.CWritingTypeList_7.ListSumaryItem);
-                    this.m_CSummaryItemExtraction.findItem(2, list[i], out list2);
-                    this.m_CSummaryItemExtraction.setItem(list2);
+                    this.m_CSummaryItemExtraction.findItem(2, writeTypeCodes[i], out writeTypeRows);
+                    this.m_CSummaryItemExtraction.setItem(writeTypeRows);
                     string[] rgItems = new string[3];
                     // The header line shows the write type name. rgItems is then reused for that
                     // type's rows.
-                    rgItems[0] = this.ExtractListInfo(this.m_CTotalCSV.writingTypeList_s8.ListSumaryItem, list2[0][1]);
+                    rgItems[0] = this.ExtractListInfo(this.m_CTotalCSV.writingTypeList_s8.ListSumaryItem, writeTypeRows[0][1]);
                     this.lstvWriteTypeSum.Items.Add(new ListViewItem(rgItems));
-                    for (int j = 0; j < list2.Count; j++)
+                    for (int j = 0; j < writeTypeRows.Count; j++)
                     {
                         // Rows within a write type alternate: even rows get label 6402 and odd
                         // rows get 6403. [3] and [4] fill the ship and dispose columns without
@@ -1887,8 +1884,8 @@ namespace ZENROTIX.Summary.Summary
                         {
                             rgItems[0] = "    " + CMSGINIFile.getMessage(6403);
                         }
-                        rgItems[1] = list2[j][3];
-                        rgItems[2] = list2[j][4];
+                        rgItems[1] = writeTypeRows[j][3];
+                        rgItems[2] = writeTypeRows[j][4];
                         this.lstvWriteTypeSum.Items.Add(new ListViewItem(rgItems));
                     }
                 }
@@ -1956,27 +1953,27 @@ namespace ZENROTIX.Summary.Summary
         /// </summary>
         private bool AscendingSort_List(ref List<string> strList)
         {
-            bool flag;
+            bool sorted;
             try
             {
-                List<int> list = new List<int>();
+                List<int> numbers = new List<int>();
                 for (int i = 0; i < strList.Count; i++)
                 {
-                    list.Add(int.Parse(strList[i]));
+                    numbers.Add(int.Parse(strList[i]));
                 }
-                list.Sort();
+                numbers.Sort();
                 strList.Clear();
-                for (int j = 0; j < list.Count; j++)
+                for (int j = 0; j < numbers.Count; j++)
                 {
-                    strList.Add(list[j].ToString());
+                    strList.Add(numbers[j].ToString());
                 }
-                flag = true;
+                sorted = true;
             }
             catch
             {
-                flag = false;
+                sorted = false;
             }
-            return flag;
+            return sorted;
         }
 
         /// <summary>
