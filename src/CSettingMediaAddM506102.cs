@@ -369,20 +369,20 @@ namespace ZENROTIX.Summary.Summary
 			/// </summary>
 			public MSG()
 			{
-				STR_WAVE_LINE_2002              = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_2002);
+				STR_WAVE_LINE_2002              = CMSGINIFile.getMessage(MESNO.STR_WAVE_LINE_2002);
 				STR_INPUT_MEDEIA_3326           = CMSGINIFile.getMessage(MESNO.STR_INPUT_MEDEIA_3326);
-				STR_135A_4397                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4397);
-				STR_135B_4398                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4398);
-				STR_135C_4399                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4399);
-				STR_120A_4400                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4400);
-				STR_120B_4401                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4401);
-				STR_120C_4402                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4402);
-				STR_110A_4403                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4403);
-				STR_110B_4404                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4404);
-				STR_110C_4405                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4405);
-				STR_240A_4406                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4406);
-				STR_240B_4407                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4407);
-				STR_240C_4408                   = CMSGINIFile.getMessage(MESNO.STR_MESSAGE_4408);
+				STR_135A_4397                   = CMSGINIFile.getMessage(MESNO.STR_135A_4397);
+				STR_135B_4398                   = CMSGINIFile.getMessage(MESNO.STR_135B_4398);
+				STR_135C_4399                   = CMSGINIFile.getMessage(MESNO.STR_135C_4399);
+				STR_120A_4400                   = CMSGINIFile.getMessage(MESNO.STR_120A_4400);
+				STR_120B_4401                   = CMSGINIFile.getMessage(MESNO.STR_120B_4401);
+				STR_120C_4402                   = CMSGINIFile.getMessage(MESNO.STR_120C_4402);
+				STR_110A_4403                   = CMSGINIFile.getMessage(MESNO.STR_110A_4403);
+				STR_110B_4404                   = CMSGINIFile.getMessage(MESNO.STR_110B_4404);
+				STR_110C_4405                   = CMSGINIFile.getMessage(MESNO.STR_110C_4405);
+				STR_240A_4406                   = CMSGINIFile.getMessage(MESNO.STR_240A_4406);
+				STR_240B_4407                   = CMSGINIFile.getMessage(MESNO.STR_240B_4407);
+				STR_240C_4408                   = CMSGINIFile.getMessage(MESNO.STR_240C_4408);
 				STR_A_2246                      = CMSGINIFile.getMessage(MESNO.STR_CASE_2246);//件数'A'
 				STR_B_3452                      = CMSGINIFile.getMessage(MESNO.STR_SETS_3452);//部数'B'
 				STR_C_3451                      = CMSGINIFile.getMessage(MESNO.STR_CUTS_3451);//切数'C'
