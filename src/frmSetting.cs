@@ -43,7 +43,7 @@ namespace ZENROTIX.Summary.Summary
                         case 2:
 							// Math.Pow gives a double, so 0.1 or 0.01 only approximates; the
 							// decimal casts below round it.
-							amount = (double)Math.Pow(10, -1 * position);
+							amount = Math.Pow(10, -1 * position);
                             max = 9999 * amount;
 							break;
 						default:
