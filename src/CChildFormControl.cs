@@ -39,28 +39,28 @@ namespace ZENROTIX.Summary.Summary
 			if (nowWindowType == null)
 			{
 				// ALLモードの場合
-				if (WORK_STATE_TYPE == 0)
+				if (WORK_STATE_TYPE == (int)CStartUpParameter.EStartType.summary)
 				{
 					// Both mode 0 and any unknown mode open the same shared summary form.
 					return this.createForm(formIdentifier.M506000);
 				}
 				// 印刷条件詳細設定モードの場合
-				else if (WORK_STATE_TYPE == 1)
+				else if (WORK_STATE_TYPE == (int)CStartUpParameter.EStartType.printPrice)
 				{
 					return new frmSettingPrintM506101();
 				}
 				// 本日伝票出力設定モードの場合
-				else if (WORK_STATE_TYPE == 2)
+				else if (WORK_STATE_TYPE == (int)CStartUpParameter.EStartType.inputMediaExtraCost)
 				{
 					return new frmSettingMediaAddM506102();
 				}
 				// 機能設定モードの場合
-				else if (WORK_STATE_TYPE == 3)
+				else if (WORK_STATE_TYPE == (int)CStartUpParameter.EStartType.indexPrice)
 				{
 					return new frmSettingIndexM506104();
 				}
 				// 沖縄特殊プリント料金表示モードの場合
-				else if (WORK_STATE_TYPE == 4)
+				else if (WORK_STATE_TYPE == (int)CStartUpParameter.EStartType.paymentMethod)
 				{
 					return new frmSettingBasicPriceM506106();
 				}
