@@ -82,7 +82,7 @@ namespace ZENROTIX.Summary.Summary
                     selectListInfo.medeiaType = mediaType[j];
                     // The parsed value is discarded, but the parse still throws for a non-numeric
                     // media type code, so such a row aborts the whole list.
-                    int num = int.Parse(mediaType[j]);
+                    int.Parse(mediaType[j]);
                     try
                     {
                         // A media type code with no entry in the s5 list throws here and falls to
